@@ -1,8 +1,27 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Windows.Forms;
 namespace PBSEditor
 {
+    static class Program
+    {
+        /// <summary>
+        /// Punto de entrada. Un primer argumento opcional es la carpeta del proyecto; si no, es la
+        /// carpeta del programa.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            if (args.Length > 0)
+                PSettings.PROJECTFOLDER = System.IO.Path.GetFullPath(args[0]);
+            PSettings.Load();
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+
     public static class PSettings
     {
         public const int EVOLUTIONPANELHEIGHT = 112;

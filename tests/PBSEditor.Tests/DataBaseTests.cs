@@ -121,7 +121,6 @@ namespace PBSEditor.Tests
         [Fact]
         public void SavesEachFileWithTheSameEntriesAndASafeCopy()
         {
-            string original = File.ReadAllText(sample.PBS("abilities"));
             DataBase.AbilitiesEdited = DataBase.MovesEdited = DataBase.ItemsEdited = DataBase.MTsEdited = DataBase.PokemonEdited =
                 DataBase.MetadataEdited = DataBase.RegionsEdited = DataBase.EncountersEdited = DataBase.TrainersEdited = true;
             Assert.True(DataBase.SaveAbilities());
@@ -140,7 +139,8 @@ namespace PBSEditor.Tests
                 sample.AssertHoldsSample(name);
                 Assert.True(File.Exists(Path.Combine(sample.Folder, "PBSafe", name + ".txt")), name);
             }
-            Assert.Equal(original, File.ReadAllText(Path.Combine(sample.Folder, "PBSafe", "abilities.txt")));
+            Assert.Equal(File.ReadAllText(Path.Combine(SampleProject.SampleFolder, "PBS", "abilities.txt")),
+                File.ReadAllText(Path.Combine(sample.Folder, "PBSafe", "abilities.txt")));
             Assert.False(DataBase.SaveAbilities());
         }
     }

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using PBSEditor.Dialogs;
+using PBSEditor.PBSPanels;
+using PBSEditor.Properties;
+
+namespace PBSEditor
+{
+    /// <summary>
+    /// Ventana principal: carga la base de datos mostrando el progreso y después muestra un botón
+    /// por sección; cada sección se crea la primera vez que se abre y solo se ve una a la vez.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// La ventana principal abierta, que usan las secciones para guardar y saltar a otras secciones.
+        /// </summary>
+        public static MainForm Instancia { get; private set; }
+
+        /// <summary>
+        /// Secciones abiertas y el botón de cada una.
+        /// </summary>
+        private readonly Dictionary<Control, Button> Sections = new Dictionary<Control, Button>();
+
+        #region Secciones
+        public AbilitiesListPanel AbilitiesPanel { get; private set; }
+
+        public void ShowAbilitiesPanel()
+        {
+            if (AbilitiesPanel == null)
+                AbilitiesPanel = new AbilitiesListPanel();
+            ShowSection(AbilitiesPanel, btHabilidades);
+        }
+        #endregion
+
+        public MainForm()
+        {
+            Instancia = this;
+            InitializeComponent();
+
+            panelMenu.BackColor = PSettings.EnvironmentColor;
+            btHabilidades.BackColor = PSettings.AbilitiesColor;
+
+            string juego = PSettings.GetGameName();
+            this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
+        }
+
+        private void MainForm_Shown(object sender, EventArgs e)
+        {
+            DataBase.OnPBSLoading += DataBase_OnPBSLoading;
+            // The database loads once per process: when it already has, the sections show at once.
+            if (!DataBase.LoadDataBase() && DataBase.TrainersLoaded && !DataBase.LoadingImages)
+                ShowProgress(PBSFileTypes.NONE, 100);
+        }
+
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DataBase.OnPBSLoading -= DataBase_OnPBSLoading;
+        }
+
+        /// <summary>
+        /// Raised on the loader's thread, so the progress is shown on the window's own.
+        /// </summary>
+        private void DataBase_OnPBSLoading(PBSLoadingEventArgs e)
+        {
+            if (IsHandleCreated)
+                BeginInvoke(new Action(() => ShowProgress(e.PBS, e.Progress)));
+        }
+
+        private void ShowProgress(PBSFileTypes pbs, int progress)
+        {
+            progressCarga.Value = Math.Min(progress, 100);
+            labelCarga.Text = progress < 100 ? string.Format("Cargando {0}... {1}%", pbs, progress) : "Carga completa (100%)";
+            if (progress >= 100)
+            {
+                panelCarga.Visible = false;
+                panelBotones.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Shows the section in the window, hiding the one shown before.
+        /// </summary>
+        private void ShowSection(Control panel, Button boton)
+        {
+            if (!Sections.ContainsKey(panel))
+            {
+                Sections.Add(panel, boton);
+                panel.Dock = DockStyle.Fill;
+                panelSeccion.Controls.Add(panel);
+            }
+            foreach (var s in Sections)
+            {
+                s.Key.Visible = s.Key == panel;
+                s.Value.FlatAppearance.BorderSize = s.Key == panel ? 2 : 0;
+            }
+        }
+
+        /// <summary>
+        /// Indica si el panel puede empezar a editar: no mientras otra sección está editando.
+        /// </summary>
+        public bool CanPerformEdition(Control panel)
+        {
+            foreach (var s in Sections.Keys)
+            {
+                IPBSPanel p = s as IPBSPanel;
+                if (s != panel && p != null && p.IsEditing)
+                {
+                    MessageBox.Show(string.Format("Termina antes la edición de la sección {0}.", Sections[s].Text), "Aviso");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Hands the open sections' edits to DataBase, writes every edited PBS file and tells the
+        /// user which were saved.
+        /// </summary>
+        public void Save()
+        {
+            List<string> guardados = new List<string>();
+            List<string> errores = new List<string>();
+            Action<string, bool, Func<bool>> guardar = (nombre, editado, save) =>
+            {
+                if (save()) guardados.Add(nombre);
+                else if (editado) errores.Add(nombre);
+            };
+            guardar("abilities.txt", DataBase.AbilitiesEdited, DataBase.SaveAbilities);
+            guardar("types.txt", true, DataBase.SaveTypes);
+            guardar("moves.txt", DataBase.MovesEdited, DataBase.SaveMoves);
+            guardar("items.txt", DataBase.ItemsEdited, DataBase.SaveItems);
+            guardar("tm.txt", DataBase.MTsEdited, DataBase.SaveMTs);
+            guardar("pokemon.txt", DataBase.PokemonEdited || DataBase.PokedexEdited, DataBase.SavePokemon);
+            guardar("metadata.txt", DataBase.MetadataEdited, DataBase.SaveMetadata);
+            guardar("townmap.txt", DataBase.RegionsEdited, DataBase.SaveRegions);
+            guardar("encounters.txt", DataBase.EncountersEdited, DataBase.SaveEncounters);
+            bool entrenadores = DataBase.TrainersEdited;
+            int resultado = DataBase.SaveTrainers();
+            if (resultado != 0) errores.Add(resultado == 1 ? "trainertypes.txt" : resultado == 2 ? "trainers.txt" : "trainertypes.txt, trainers.txt");
+            else if (entrenadores) guardados.Add("trainertypes.txt, trainers.txt");
+
+            string msg = guardados.Count > 0 ? "Guardado: " + string.Join(", ", guardados) + "." : "No había cambios que guardar.";
+            if (errores.Count > 0)
+                msg += Environment.NewLine + "No se pudo guardar: " + string.Join(", ", errores) + ".";
+            MessageBox.Show(msg, "Guardar");
+        }
+
+        private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
+
+        private void btAjustes_Click(object sender, EventArgs e)
+        {
+            using (SettingsDialog dlg = new SettingsDialog())
+            {
+                if (dlg.ShowDialog() == DialogResult.OK)
+                    PSettings.Save();
+            }
+        }
+    }
+}

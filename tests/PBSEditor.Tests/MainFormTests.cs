@@ -1,0 +1,112 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using PBSEditor.Dialogs;
+using Xunit;
+
+namespace PBSEditor.Tests
+{
+    [Collection("Sample")]
+    public class MainFormTests
+    {
+        private readonly SampleProject sample;
+
+        public MainFormTests(SampleProject sample)
+        {
+            this.sample = sample;
+        }
+
+        [Fact]
+        public void ShowsTheSectionsOnceLoaded()
+        {
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    Assert.Equal(100, UI.Find<ProgressBar>(main, "progressCarga").Value);
+                    Assert.True(UI.Find<Panel>(main, "panelBotones").Visible);
+                    Assert.Contains("Partida de ejemplo", main.Text);
+                    UI.Click(main, "btHabilidades");
+                    Assert.True(main.AbilitiesPanel.Visible);
+                }
+            });
+        }
+
+        [Fact]
+        public void AddsAnAbilityAndSavesIt()
+        {
+            string saved = null;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowAbilitiesPanel();
+                    UI.OnNext<EditorAbitityForm>(f =>
+                    {
+                        UI.Type(f, "tbClave", "LEVITATE");
+                        UI.Type(f, "tbNombre", "Levitación");
+                        UI.Type(f, "tbDesc", "Flota, y no le afecta el tipo Tierra.");
+                        UI.Click(f, "buttonGuardar");
+                    });
+                    UI.Click(main.AbilitiesPanel, "btNew");
+                    UI.Answer(DialogResult.OK, t => saved = t);
+                    UI.Click(main.AbilitiesPanel, "btSave");
+                }
+            });
+            Assert.Contains("abilities.txt", saved);
+            int id = DataBase.GetAbility("LEVITATE").ID;
+            Assert.Contains(id + ",LEVITATE,Levitación,\"Flota, y no le afecta el tipo Tierra.\"", File.ReadAllLines(sample.PBS("abilities")));
+        }
+
+        [Fact]
+        public void TheAbilityEditorRefusesAnEmptyName()
+        {
+            string message = null;
+            DialogResult result = DialogResult.None;
+            UI.Run(() =>
+            {
+                UI.OnNext<EditorAbitityForm>(f =>
+                {
+                    UI.Type(f, "tbClave", "NONAME");
+                    UI.Type(f, "tbDesc", "Sin nombre.");
+                    UI.Answer(DialogResult.OK, t => message = t);
+                    UI.Click(f, "buttonGuardar");
+                    UI.Click(f, "buttonCancelar");
+                });
+                using (var dlg = new EditorAbitityForm())
+                    result = dlg.ShowDialog();
+            });
+            Assert.Equal("El campo 'Nombre:' no puede estar vacío.", message);
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        [Fact]
+        public void SettingsAreSavedToTheProjectAndReadBack()
+        {
+            int before = PSettings.PLAYERBATTLER_X;
+            try
+            {
+                UI.Run(() =>
+                {
+                    using (var main = UI.ShowMain())
+                    {
+                        UI.OnNext<SettingsDialog>(f =>
+                        {
+                            UI.Find<NumericUpDown>(f, "tbPlayerBattlerX").Value = 140;
+                            UI.Click(f, "buttonGuardar");
+                        });
+                        UI.Click(main, "btAjustes");
+                    }
+                });
+                Assert.Contains("PLAYERBATTLER_X=140", File.ReadAllLines(Path.Combine(sample.Folder, "PBSEditor", "PBSEditor.ini")));
+                PSettings.PLAYERBATTLER_X = 0;
+                PSettings.Load();
+                Assert.Equal(140, PSettings.PLAYERBATTLER_X);
+            }
+            finally
+            {
+                PSettings.PLAYERBATTLER_X = before;
+            }
+        }
+    }
+}
