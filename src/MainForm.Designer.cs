@@ -31,6 +31,7 @@ namespace PBSEditor
             this.panelMenu = new System.Windows.Forms.Panel();
             this.panelBotones = new System.Windows.Forms.Panel();
             this.btHabilidades = new System.Windows.Forms.Button();
+            this.btTipos = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -55,6 +56,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btTipos);
             this.panelBotones.Controls.Add(this.btHabilidades);
             this.panelBotones.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBotones.Location = new System.Drawing.Point(4, 4);
@@ -75,6 +77,18 @@ namespace PBSEditor
             this.btHabilidades.TabIndex = 0;
             this.btHabilidades.Text = "Habilidades";
             this.btHabilidades.Click += new System.EventHandler(this.btHabilidades_Click);
+            // 
+            // btTipos
+            // 
+            this.btTipos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btTipos.FlatAppearance.BorderSize = 0;
+            this.btTipos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btTipos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btTipos.Name = "btTipos";
+            this.btTipos.Size = new System.Drawing.Size(152, 36);
+            this.btTipos.TabIndex = 1;
+            this.btTipos.Text = "Tipos";
+            this.btTipos.Click += new System.EventHandler(this.btTipos_Click);
             // 
             // btAjustes
             // 
@@ -149,6 +163,7 @@ namespace PBSEditor
         private System.Windows.Forms.Panel panelMenu;
         private System.Windows.Forms.Panel panelBotones;
         private System.Windows.Forms.Button btHabilidades;
+        private System.Windows.Forms.Button btTipos;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

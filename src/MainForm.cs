@@ -33,6 +33,15 @@ namespace PBSEditor
                 AbilitiesPanel = new AbilitiesListPanel();
             ShowSection(AbilitiesPanel, btHabilidades);
         }
+
+        public TiposListPanel TypesPanel { get; private set; }
+
+        public void ShowTypesPanel()
+        {
+            if (TypesPanel == null)
+                TypesPanel = new TiposListPanel();
+            ShowSection(TypesPanel, btTipos);
+        }
         #endregion
 
         public MainForm()
@@ -42,6 +51,7 @@ namespace PBSEditor
 
             panelMenu.BackColor = PSettings.EnvironmentColor;
             btHabilidades.BackColor = PSettings.AbilitiesColor;
+            btTipos.BackColor = PSettings.MovesColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -149,6 +159,8 @@ namespace PBSEditor
         }
 
         private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
+
+        private void btTipos_Click(object sender, EventArgs e) => ShowTypesPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {

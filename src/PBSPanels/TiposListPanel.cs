@@ -159,7 +159,7 @@ namespace PBSEditor.PBSPanels
 
             if (item != null)
             {
-                DialogResult r = MessageBox.Show(string.Format("¿Borrar la habilidad '{0}'?", item.Key), "Aviso", MessageBoxButtons.YesNo);
+                DialogResult r = MessageBox.Show(string.Format("¿Borrar el tipo '{0}'?", item.Key), "Aviso", MessageBoxButtons.YesNo);
                 if (r == DialogResult.Yes)
                 {
                     DataBase.RemoveType(item);
@@ -178,7 +178,7 @@ namespace PBSEditor.PBSPanels
         private void guardarToolStripButton_Click(object sender, EventArgs e)
         {
             // The dirty flag is cleared only when saving reports success.
-            if (DataBase.SaveItems())
+            if (DataBase.SaveTypes())
                 SetEdited(false);
         }
 
@@ -247,7 +247,7 @@ namespace PBSEditor.PBSPanels
         private void SetRowData(int index, PBSType item)
         {
             DataGridViewRow row = regilla.Rows[index];
-            row.SetValues(item.ID, item.Key, item.Name, item.IsSpecial, item.Resistances.JoinWithCommas(), item.Weaknesses.JoinWithCommas(), item.Immunities.JoinWithCommas(), item.IsPseudotype);
+            row.SetValues(item.Image, item.ID, item.Key, item.Name, item.IsSpecial, item.Resistances.JoinWithCommas(), item.Weaknesses.JoinWithCommas(), item.Immunities.JoinWithCommas(), item.IsPseudotype);
             row.Tag = item;
         }
 
@@ -363,6 +363,7 @@ namespace PBSEditor.PBSPanels
             this.regilla.Size = new Size(608, 314);
             this.regilla.TabIndex = 20;
             this.regilla.DataError += new DataGridViewDataErrorEventHandler(this.regilla_DataError_1);
+            this.regilla.SelectionChanged += new EventHandler(this.regilla_SelectionChanged);
             // 
             // colImg
             // 
@@ -538,6 +539,7 @@ namespace PBSEditor.PBSPanels
             this.nuevoToolStripButton.Name = "nuevoToolStripButton";
             this.nuevoToolStripButton.Size = new Size(23, 22);
             this.nuevoToolStripButton.Text = "&Nuevo";
+            this.nuevoToolStripButton.Click += new EventHandler(this.nuevoToolStripButton_Click);
             // 
             // editarToolStripButton
             // 
@@ -547,6 +549,7 @@ namespace PBSEditor.PBSPanels
             this.editarToolStripButton.Name = "editarToolStripButton";
             this.editarToolStripButton.Size = new Size(23, 22);
             this.editarToolStripButton.Text = "&Editar";
+            this.editarToolStripButton.Click += new EventHandler(this.editarToolStripButton_Click);
             // 
             // copiarToolStripButton
             // 
@@ -556,6 +559,7 @@ namespace PBSEditor.PBSPanels
             this.copiarToolStripButton.Name = "copiarToolStripButton";
             this.copiarToolStripButton.Size = new Size(23, 22);
             this.copiarToolStripButton.Text = "&Copiar";
+            this.copiarToolStripButton.Click += new EventHandler(this.copiarToolStripButton_Click);
             // 
             // toolStripSeparator
             // 
@@ -570,6 +574,7 @@ namespace PBSEditor.PBSPanels
             this.borrarToolStripButton.Name = "borrarToolStripButton";
             this.borrarToolStripButton.Size = new Size(23, 22);
             this.borrarToolStripButton.Text = "&Borrar";
+            this.borrarToolStripButton.Click += new EventHandler(this.borrarToolStripButton_Click);
             // 
             // toolStripSeparator2
             // 
@@ -584,6 +589,7 @@ namespace PBSEditor.PBSPanels
             this.guardarToolStripButton.Name = "guardarToolStripButton";
             this.guardarToolStripButton.Size = new Size(23, 22);
             this.guardarToolStripButton.Text = "&Guardar";
+            this.guardarToolStripButton.Click += new EventHandler(this.guardarToolStripButton_Click);
             // 
             // toolStripSeparator1
             // 
