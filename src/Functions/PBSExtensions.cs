@@ -37,6 +37,15 @@ namespace PBSEditor
             return sb.ToString().Normalize(NormalizationForm.FormC);
         }
 
+        /// <summary>
+        /// Indica si la cadena contiene todas las palabras, sin distinguir mayúsculas (la búsqueda
+        /// avanzada de SelectMoveFunctionDialog).
+        /// </summary>
+        public static bool Contains(this string str, List<string> words)
+        {
+            return words.All(w => str.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0);
+        }
+
         public static string JoinWithCommas(this List<string> list)
         {
             return string.Join(",", list);
