@@ -33,6 +33,15 @@ namespace PBSEditor
                 AbilitiesPanel = new AbilitiesListPanel();
             ShowSection(AbilitiesPanel, btHabilidades);
         }
+
+        public MovimientosListPanel MovementsPanel { get; private set; }
+
+        public void ShowMovementsPanel()
+        {
+            if (MovementsPanel == null)
+                MovementsPanel = new MovimientosListPanel();
+            ShowSection(MovementsPanel, btMovimientos);
+        }
         #endregion
 
         public MainForm()
@@ -42,6 +51,7 @@ namespace PBSEditor
 
             panelMenu.BackColor = PSettings.EnvironmentColor;
             btHabilidades.BackColor = PSettings.AbilitiesColor;
+            btMovimientos.BackColor = PSettings.MovesColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -149,6 +159,8 @@ namespace PBSEditor
         }
 
         private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
+
+        private void btMovimientos_Click(object sender, EventArgs e) => ShowMovementsPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
