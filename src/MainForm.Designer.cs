@@ -32,6 +32,7 @@ namespace PBSEditor
             this.panelBotones = new System.Windows.Forms.Panel();
             this.btHabilidades = new System.Windows.Forms.Button();
             this.btTipos = new System.Windows.Forms.Button();
+            this.btMovimientos = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -56,6 +57,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btMovimientos);
             this.panelBotones.Controls.Add(this.btTipos);
             this.panelBotones.Controls.Add(this.btHabilidades);
             this.panelBotones.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -89,6 +91,19 @@ namespace PBSEditor
             this.btTipos.TabIndex = 1;
             this.btTipos.Text = "Tipos";
             this.btTipos.Click += new System.EventHandler(this.btTipos_Click);
+            // 
+            // btMovimientos
+            // 
+            this.btMovimientos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btMovimientos.FlatAppearance.BorderSize = 0;
+            this.btMovimientos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btMovimientos.Image = global::PBSEditor.Properties.Resources.moves;
+            this.btMovimientos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btMovimientos.Name = "btMovimientos";
+            this.btMovimientos.Size = new System.Drawing.Size(152, 36);
+            this.btMovimientos.TabIndex = 1;
+            this.btMovimientos.Text = "Movimientos";
+            this.btMovimientos.Click += new System.EventHandler(this.btMovimientos_Click);
             // 
             // btAjustes
             // 
@@ -164,6 +179,7 @@ namespace PBSEditor
         private System.Windows.Forms.Panel panelBotones;
         private System.Windows.Forms.Button btHabilidades;
         private System.Windows.Forms.Button btTipos;
+        private System.Windows.Forms.Button btMovimientos;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -42,6 +42,15 @@ namespace PBSEditor
                 TypesPanel = new TiposListPanel();
             ShowSection(TypesPanel, btTipos);
         }
+
+        public MovimientosListPanel MovementsPanel { get; private set; }
+
+        public void ShowMovementsPanel()
+        {
+            if (MovementsPanel == null)
+                MovementsPanel = new MovimientosListPanel();
+            ShowSection(MovementsPanel, btMovimientos);
+        }
         #endregion
 
         public MainForm()
@@ -52,6 +61,7 @@ namespace PBSEditor
             panelMenu.BackColor = PSettings.EnvironmentColor;
             btHabilidades.BackColor = PSettings.AbilitiesColor;
             btTipos.BackColor = PSettings.MovesColor;
+            btMovimientos.BackColor = PSettings.MovesColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -161,6 +171,7 @@ namespace PBSEditor
         private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
 
         private void btTipos_Click(object sender, EventArgs e) => ShowTypesPanel();
+        private void btMovimientos_Click(object sender, EventArgs e) => ShowMovementsPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
