@@ -31,6 +31,7 @@ namespace PBSEditor
             this.panelMenu = new System.Windows.Forms.Panel();
             this.panelBotones = new System.Windows.Forms.Panel();
             this.btHabilidades = new System.Windows.Forms.Button();
+            this.btRegiones = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -55,6 +56,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btRegiones);
             this.panelBotones.Controls.Add(this.btHabilidades);
             this.panelBotones.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBotones.Location = new System.Drawing.Point(4, 4);
@@ -75,6 +77,19 @@ namespace PBSEditor
             this.btHabilidades.TabIndex = 0;
             this.btHabilidades.Text = "Habilidades";
             this.btHabilidades.Click += new System.EventHandler(this.btHabilidades_Click);
+            // 
+            // btRegiones
+            // 
+            this.btRegiones.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btRegiones.FlatAppearance.BorderSize = 0;
+            this.btRegiones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btRegiones.Image = global::PBSEditor.Properties.Resources.townmap;
+            this.btRegiones.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btRegiones.Name = "btRegiones";
+            this.btRegiones.Size = new System.Drawing.Size(152, 36);
+            this.btRegiones.TabIndex = 1;
+            this.btRegiones.Text = "Mapa de región";
+            this.btRegiones.Click += new System.EventHandler(this.btRegiones_Click);
             // 
             // btAjustes
             // 
@@ -149,6 +164,7 @@ namespace PBSEditor
         private System.Windows.Forms.Panel panelMenu;
         private System.Windows.Forms.Panel panelBotones;
         private System.Windows.Forms.Button btHabilidades;
+        private System.Windows.Forms.Button btRegiones;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -33,6 +33,15 @@ namespace PBSEditor
                 AbilitiesPanel = new AbilitiesListPanel();
             ShowSection(AbilitiesPanel, btHabilidades);
         }
+
+        public RegionMapPanel RegionsPanel { get; private set; }
+
+        public void ShowRegionsPanel()
+        {
+            if (RegionsPanel == null)
+                RegionsPanel = new RegionMapPanel();
+            ShowSection(RegionsPanel, btRegiones);
+        }
         #endregion
 
         public MainForm()
@@ -42,6 +51,7 @@ namespace PBSEditor
 
             panelMenu.BackColor = PSettings.EnvironmentColor;
             btHabilidades.BackColor = PSettings.AbilitiesColor;
+            btRegiones.BackColor = PSettings.MapColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -149,6 +159,8 @@ namespace PBSEditor
         }
 
         private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
+
+        private void btRegiones_Click(object sender, EventArgs e) => ShowRegionsPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
