@@ -646,7 +646,7 @@ namespace PBSEditor.PBSPanels
             this.numSwitch.Enabled = false;
             this.numSwitch.Location = new System.Drawing.Point(184, 5);
             this.numSwitch.Maximum = new decimal(new int[] {
-            29,
+            99999,
             0,
             0,
             0});

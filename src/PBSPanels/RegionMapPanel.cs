@@ -457,10 +457,9 @@ namespace PBSEditor.PBSPanels
                 if (regillaPuntos.SelectedRows.Count > 0)
                     LastSelectedPoint = regillaPuntos.SelectedRows[0].Index;
                 regillaPuntos.ClearSelection();
-
-                // Cargar los datos del nuevo punto
-                LoadPointInfo("Nuevo punto", (int)numX.Value, (int)numY.Value);
             }
+            // Cargar los datos del nuevo punto
+            LoadPointInfo("Nuevo punto", (int)numX.Value, (int)numY.Value);
             // A new point starts with the fly position off and a switch value of 0.
             cbFlyPos.Checked = false;
             numSwitch.Value = 0;
@@ -514,7 +513,7 @@ namespace PBSEditor.PBSPanels
 
                     UpdatePointsLabel();
 
-                    Modo = ModosManager.EDITAR;
+                    SetEdited(true);
                 }
             }
             else
@@ -569,7 +568,7 @@ namespace PBSEditor.PBSPanels
                     rmp.PointOfInterest = tbPointInterest.Text;
                     rmp.X = _X;
                     rmp.Y = _Y;
-                    rmp.FlyDestiny.MapID = (int)numMapId.Value;
+                    rmp.FlyDestiny.MapID = cbFlyPos.Checked ? (int)numMapId.Value : -1;
                     rmp.FlyDestiny.X = (int)numFlyX.Value;
                     rmp.FlyDestiny.Y = (int)numFlyY.Value;
 
@@ -611,7 +610,7 @@ namespace PBSEditor.PBSPanels
 
                     SelectedPoint.X = _X;
                     SelectedPoint.Y = _Y;
-                    SelectedPoint.FlyDestiny.MapID = (int)numMapId.Value;
+                    SelectedPoint.FlyDestiny.MapID = cbFlyPos.Checked ? (int)numMapId.Value : -1;
                     SelectedPoint.FlyDestiny.X = (int)numFlyX.Value;
                     SelectedPoint.FlyDestiny.Y = (int)numFlyY.Value;
 
@@ -782,6 +781,7 @@ namespace PBSEditor.PBSPanels
                 if (ModoPuntos == ModosManager.VER)
                 {
                     // A MapID of -1 means no fly destination, and the fields then show 0.
+                    cbFlyPos.Checked = point.FlyDestiny.MapID != -1;
                     if (point.FlyDestiny.MapID != -1)
                     {
                         numMapId.Value = point.FlyDestiny.MapID;
@@ -792,6 +792,8 @@ namespace PBSEditor.PBSPanels
                     {
                         numMapId.Value = numFlyX.Value = numFlyY.Value = 0;
                     }
+                    cbSwitch.Checked = point.EnableSwitch != -1;
+                    numSwitch.Value = Math.Max(point.EnableSwitch, 0);
                     btEditPoint.Enabled = btCopyPoint.Enabled = point != null;
                 }
             }
