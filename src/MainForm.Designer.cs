@@ -33,6 +33,7 @@ namespace PBSEditor
             this.btHabilidades = new System.Windows.Forms.Button();
             this.btTipos = new System.Windows.Forms.Button();
             this.btMovimientos = new System.Windows.Forms.Button();
+            this.btRegiones = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -57,6 +58,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btRegiones);
             this.panelBotones.Controls.Add(this.btMovimientos);
             this.panelBotones.Controls.Add(this.btTipos);
             this.panelBotones.Controls.Add(this.btHabilidades);
@@ -104,6 +106,19 @@ namespace PBSEditor
             this.btMovimientos.TabIndex = 1;
             this.btMovimientos.Text = "Movimientos";
             this.btMovimientos.Click += new System.EventHandler(this.btMovimientos_Click);
+            // 
+            // btRegiones
+            // 
+            this.btRegiones.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btRegiones.FlatAppearance.BorderSize = 0;
+            this.btRegiones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btRegiones.Image = global::PBSEditor.Properties.Resources.townmap;
+            this.btRegiones.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btRegiones.Name = "btRegiones";
+            this.btRegiones.Size = new System.Drawing.Size(152, 36);
+            this.btRegiones.TabIndex = 1;
+            this.btRegiones.Text = "Mapa de región";
+            this.btRegiones.Click += new System.EventHandler(this.btRegiones_Click);
             // 
             // btAjustes
             // 
@@ -180,6 +195,7 @@ namespace PBSEditor
         private System.Windows.Forms.Button btHabilidades;
         private System.Windows.Forms.Button btTipos;
         private System.Windows.Forms.Button btMovimientos;
+        private System.Windows.Forms.Button btRegiones;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

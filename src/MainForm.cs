@@ -51,6 +51,15 @@ namespace PBSEditor
                 MovementsPanel = new MovimientosListPanel();
             ShowSection(MovementsPanel, btMovimientos);
         }
+
+        public RegionMapPanel RegionsPanel { get; private set; }
+
+        public void ShowRegionsPanel()
+        {
+            if (RegionsPanel == null)
+                RegionsPanel = new RegionMapPanel();
+            ShowSection(RegionsPanel, btRegiones);
+        }
         #endregion
 
         public MainForm()
@@ -62,6 +71,7 @@ namespace PBSEditor
             btHabilidades.BackColor = PSettings.AbilitiesColor;
             btTipos.BackColor = PSettings.MovesColor;
             btMovimientos.BackColor = PSettings.MovesColor;
+            btRegiones.BackColor = PSettings.MapColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -172,6 +182,7 @@ namespace PBSEditor
 
         private void btTipos_Click(object sender, EventArgs e) => ShowTypesPanel();
         private void btMovimientos_Click(object sender, EventArgs e) => ShowMovementsPanel();
+        private void btRegiones_Click(object sender, EventArgs e) => ShowRegionsPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
