@@ -179,7 +179,7 @@ namespace PBSEditor.PBSPanels
 			set
 			{
 				this._modo = value;
-				if (this._modo == ModosManager.VERNORMAL)
+				if (this._modo == ModosManager.VER)
 				{
 					// View mode hides every edit menu, makes densities and levels read-only, and
 					// switches to full-row selection.
@@ -1649,7 +1649,7 @@ namespace PBSEditor.PBSPanels
 				EncounterPokemon encounterPokemon = this.regillaPokes.Rows[e.RowIndex].Tag as EncounterPokemon;
 				// In view mode, a middle click opens the Pokémon panel on that species. In edit
 				// mode, it selects all cells that share the clicked species or level.
-				bool flag2 = this._modo == ModosManager.VERNORMAL;
+				bool flag2 = this._modo == ModosManager.VER;
 				if (flag2)
 				{
 					Pokemon pokemon = DataBase.GetPokemon(encounterPokemon.Key);
