@@ -31,6 +31,8 @@ namespace PBSEditor
             this.panelMenu = new System.Windows.Forms.Panel();
             this.panelBotones = new System.Windows.Forms.Panel();
             this.btHabilidades = new System.Windows.Forms.Button();
+            this.btObjetos = new System.Windows.Forms.Button();
+            this.btMTs = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -55,6 +57,8 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btMTs);
+            this.panelBotones.Controls.Add(this.btObjetos);
             this.panelBotones.Controls.Add(this.btHabilidades);
             this.panelBotones.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBotones.Location = new System.Drawing.Point(4, 4);
@@ -75,6 +79,32 @@ namespace PBSEditor
             this.btHabilidades.TabIndex = 0;
             this.btHabilidades.Text = "Habilidades";
             this.btHabilidades.Click += new System.EventHandler(this.btHabilidades_Click);
+            // 
+            // btObjetos
+            // 
+            this.btObjetos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btObjetos.FlatAppearance.BorderSize = 0;
+            this.btObjetos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btObjetos.Image = global::PBSEditor.Properties.Resources.items_i.ToBitmap();
+            this.btObjetos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btObjetos.Name = "btObjetos";
+            this.btObjetos.Size = new System.Drawing.Size(152, 36);
+            this.btObjetos.TabIndex = 1;
+            this.btObjetos.Text = "Objetos";
+            this.btObjetos.Click += new System.EventHandler(this.btObjetos_Click);
+            // 
+            // btMTs
+            // 
+            this.btMTs.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btMTs.FlatAppearance.BorderSize = 0;
+            this.btMTs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btMTs.Image = global::PBSEditor.Properties.Resources.mt;
+            this.btMTs.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btMTs.Name = "btMTs";
+            this.btMTs.Size = new System.Drawing.Size(152, 36);
+            this.btMTs.TabIndex = 2;
+            this.btMTs.Text = "MT/MO/Tutor";
+            this.btMTs.Click += new System.EventHandler(this.btMTs_Click);
             // 
             // btAjustes
             // 
@@ -149,6 +179,8 @@ namespace PBSEditor
         private System.Windows.Forms.Panel panelMenu;
         private System.Windows.Forms.Panel panelBotones;
         private System.Windows.Forms.Button btHabilidades;
+        private System.Windows.Forms.Button btObjetos;
+        private System.Windows.Forms.Button btMTs;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -33,6 +33,24 @@ namespace PBSEditor
                 AbilitiesPanel = new AbilitiesListPanel();
             ShowSection(AbilitiesPanel, btHabilidades);
         }
+
+        public ItemsListPanel ItemsPanel { get; private set; }
+
+        public void ShowItemsPanel()
+        {
+            if (ItemsPanel == null)
+                ItemsPanel = new ItemsListPanel();
+            ShowSection(ItemsPanel, btObjetos);
+        }
+
+        public MTListPanel MTPanel { get; private set; }
+
+        public void ShowMTPanel()
+        {
+            if (MTPanel == null)
+                MTPanel = new MTListPanel();
+            ShowSection(MTPanel, btMTs);
+        }
         #endregion
 
         public MainForm()
@@ -42,6 +60,8 @@ namespace PBSEditor
 
             panelMenu.BackColor = PSettings.EnvironmentColor;
             btHabilidades.BackColor = PSettings.AbilitiesColor;
+            btObjetos.BackColor = PSettings.ItemsColor;
+            btMTs.BackColor = PSettings.MTsColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -149,6 +169,10 @@ namespace PBSEditor
         }
 
         private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
+
+        private void btObjetos_Click(object sender, EventArgs e) => ShowItemsPanel();
+
+        private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
