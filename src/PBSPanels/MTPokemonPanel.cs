@@ -375,8 +375,8 @@ namespace PBSEditor.PBSPanels
 		{
 			// Rows.Clear and Rows.Add on regillaMoves raise SelectionChanged. While Loading is
 			// set, DicMovePokemon may not yet hold the key of the row just added, and indexing it
-			// would throw.
-			if (Loading) return;
+			// would throw. Disposing clears the selection too, after the view grid is gone.
+			if (Loading || Disposing) return;
 			// Value is reset before Maximum changes, and Value++ then runs exactly lista.Count
 			// times. That ends at Maximum and never goes past it, which would throw.
 			progressBar.Value = 0;
