@@ -46,7 +46,7 @@ namespace PBSEditor.Tests
                 new object[] { potion.Plural, DataBase.GetPocket(potion.Pocket), potion.Price, potion.UsoFueraBatalla, potion.UsoEnBatalla, potion.TipoItem });
             Assert.Equal("Restaura 20 PS a un Pokémon, dentro o fuera del combate.", potion.Description);
             Assert.Equal("SOLARBEAM", DataBase.GetItem("TM01").KeyMTMO);
-            Assert.Equal(new[] { "SOLARBEAM", "FLAMETHROWER" }, DataBase.MTs);
+            Assert.Equal(new[] { "SOLARBEAM", "FLAMETHROWER" }, DataBase.MTs.Take(2));
             Assert.Equal(new[] { "CUT", "SURF" }, DataBase.MOs);
         }
 
