@@ -34,6 +34,8 @@ namespace PBSEditor
             this.btTipos = new System.Windows.Forms.Button();
             this.btMovimientos = new System.Windows.Forms.Button();
             this.btRegiones = new System.Windows.Forms.Button();
+            this.btObjetos = new System.Windows.Forms.Button();
+            this.btMTs = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -58,6 +60,8 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btMTs);
+            this.panelBotones.Controls.Add(this.btObjetos);
             this.panelBotones.Controls.Add(this.btRegiones);
             this.panelBotones.Controls.Add(this.btMovimientos);
             this.panelBotones.Controls.Add(this.btTipos);
@@ -119,6 +123,32 @@ namespace PBSEditor
             this.btRegiones.TabIndex = 1;
             this.btRegiones.Text = "Mapa de región";
             this.btRegiones.Click += new System.EventHandler(this.btRegiones_Click);
+            // 
+            // btObjetos
+            // 
+            this.btObjetos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btObjetos.FlatAppearance.BorderSize = 0;
+            this.btObjetos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btObjetos.Image = global::PBSEditor.Properties.Resources.items_i.ToBitmap();
+            this.btObjetos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btObjetos.Name = "btObjetos";
+            this.btObjetos.Size = new System.Drawing.Size(152, 36);
+            this.btObjetos.TabIndex = 1;
+            this.btObjetos.Text = "Objetos";
+            this.btObjetos.Click += new System.EventHandler(this.btObjetos_Click);
+            // 
+            // btMTs
+            // 
+            this.btMTs.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btMTs.FlatAppearance.BorderSize = 0;
+            this.btMTs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btMTs.Image = global::PBSEditor.Properties.Resources.mt;
+            this.btMTs.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btMTs.Name = "btMTs";
+            this.btMTs.Size = new System.Drawing.Size(152, 36);
+            this.btMTs.TabIndex = 2;
+            this.btMTs.Text = "MT/MO/Tutor";
+            this.btMTs.Click += new System.EventHandler(this.btMTs_Click);
             // 
             // btAjustes
             // 
@@ -196,6 +226,8 @@ namespace PBSEditor
         private System.Windows.Forms.Button btTipos;
         private System.Windows.Forms.Button btMovimientos;
         private System.Windows.Forms.Button btRegiones;
+        private System.Windows.Forms.Button btObjetos;
+        private System.Windows.Forms.Button btMTs;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

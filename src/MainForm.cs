@@ -60,6 +60,24 @@ namespace PBSEditor
                 RegionsPanel = new RegionMapPanel();
             ShowSection(RegionsPanel, btRegiones);
         }
+
+        public ItemsListPanel ItemsPanel { get; private set; }
+
+        public void ShowItemsPanel()
+        {
+            if (ItemsPanel == null)
+                ItemsPanel = new ItemsListPanel();
+            ShowSection(ItemsPanel, btObjetos);
+        }
+
+        public MTListPanel MTPanel { get; private set; }
+
+        public void ShowMTPanel()
+        {
+            if (MTPanel == null)
+                MTPanel = new MTListPanel();
+            ShowSection(MTPanel, btMTs);
+        }
         #endregion
 
         public MainForm()
@@ -72,6 +90,8 @@ namespace PBSEditor
             btTipos.BackColor = PSettings.MovesColor;
             btMovimientos.BackColor = PSettings.MovesColor;
             btRegiones.BackColor = PSettings.MapColor;
+            btObjetos.BackColor = PSettings.ItemsColor;
+            btMTs.BackColor = PSettings.MTsColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -183,6 +203,9 @@ namespace PBSEditor
         private void btTipos_Click(object sender, EventArgs e) => ShowTypesPanel();
         private void btMovimientos_Click(object sender, EventArgs e) => ShowMovementsPanel();
         private void btRegiones_Click(object sender, EventArgs e) => ShowRegionsPanel();
+        private void btObjetos_Click(object sender, EventArgs e) => ShowItemsPanel();
+
+        private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
