@@ -35,6 +35,27 @@ namespace PBSEditor
         }
         #endregion
 
+        #region Issue 6 / Issue 7
+        // Issue 6: stand-in until the Moves section is merged (MovimientosListPanel does not build
+        // without EditorMoveForm); then: public MovimientosListPanel MovementsPanel, created here
+        // and shown with ShowSection(MovementsPanel, btMovimientos).
+        public PendingSection MovementsPanel { get; } = new PendingSection();
+        public void ShowMovementsPanel() { }
+        // Issue 7: the same for the Items section (ItemsListPanel needs EditorItemForm and MTPanel):
+        // public ItemsListPanel ItemsPanel, shown with ShowSection(ItemsPanel, btObjetos).
+        public PendingSection ItemsPanel { get; } = new PendingSection();
+        public void ShowItemsPanel() { }
+
+        /// <summary>
+        /// Issue 6 / Issue 7: a section not merged yet; jumping to it does nothing.
+        /// </summary>
+        public class PendingSection
+        {
+            public void FindMovement(string name) { }
+            public void FindItem(string name) { }
+        }
+        #endregion
+
         public MainForm()
         {
             Instancia = this;
