@@ -31,6 +31,7 @@ namespace PBSEditor
             this.panelMenu = new System.Windows.Forms.Panel();
             this.panelBotones = new System.Windows.Forms.Panel();
             this.btHabilidades = new System.Windows.Forms.Button();
+            this.btPokemon = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -55,6 +56,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btPokemon);
             this.panelBotones.Controls.Add(this.btHabilidades);
             this.panelBotones.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelBotones.Location = new System.Drawing.Point(4, 4);
@@ -75,6 +77,19 @@ namespace PBSEditor
             this.btHabilidades.TabIndex = 0;
             this.btHabilidades.Text = "Habilidades";
             this.btHabilidades.Click += new System.EventHandler(this.btHabilidades_Click);
+            // 
+            // btPokemon
+            // 
+            this.btPokemon.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btPokemon.FlatAppearance.BorderSize = 0;
+            this.btPokemon.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btPokemon.Image = global::PBSEditor.Properties.Resources.poke;
+            this.btPokemon.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btPokemon.Name = "btPokemon";
+            this.btPokemon.Size = new System.Drawing.Size(152, 36);
+            this.btPokemon.TabIndex = 1;
+            this.btPokemon.Text = "Pokémon";
+            this.btPokemon.Click += new System.EventHandler(this.btPokemon_Click);
             // 
             // btAjustes
             // 
@@ -149,6 +164,7 @@ namespace PBSEditor
         private System.Windows.Forms.Panel panelMenu;
         private System.Windows.Forms.Panel panelBotones;
         private System.Windows.Forms.Button btHabilidades;
+        private System.Windows.Forms.Button btPokemon;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -33,6 +33,24 @@ namespace PBSEditor
                 AbilitiesPanel = new AbilitiesListPanel();
             ShowSection(AbilitiesPanel, btHabilidades);
         }
+
+        public PokemonListPanel PokemonPanel { get; private set; }
+
+        public void ShowPokemonPanel()
+        {
+            if (PokemonPanel == null)
+                PokemonPanel = new PokemonListPanel();
+            ShowSection(PokemonPanel, btPokemon);
+        }
+
+        /// <summary>
+        /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
+        /// </summary>
+        public void UpdatePokemonPanel()
+        {
+            if (PokemonPanel != null)
+                PokemonPanel.ReloadPokemon();
+        }
         #endregion
 
         #region Issue 6 / Issue 7
@@ -63,6 +81,7 @@ namespace PBSEditor
 
             panelMenu.BackColor = PSettings.EnvironmentColor;
             btHabilidades.BackColor = PSettings.AbilitiesColor;
+            btPokemon.BackColor = PSettings.PokesColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -170,6 +189,8 @@ namespace PBSEditor
         }
 
         private void btHabilidades_Click(object sender, EventArgs e) => ShowAbilitiesPanel();
+
+        private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {

@@ -13,7 +13,7 @@ namespace PBSEditor.Controls
     {
 
         // Variables de Modo
-        private ModosManager _modo = ModosManager.CREAR;
+        private ModosManager _modo = ModosManager.NUEVO;
         public ModosManager Modo
         {
             get

@@ -68,7 +68,7 @@ namespace PBSEditor.Controls {
 			this.Evolution = evo;
 			// These branches test ranges with <=, so the grouping depends on the declaration order
 			// of EvolutionTypes. Level kinds run up to LevelAlolan, item kinds up to
-			// NightHoldItem, and happiness kinds up to HasType. A new member must sit inside its
+			// NightHoldItem, and happiness kinds up to HappinessMoveType. A new member must sit inside its
 			// group.
 			if(evo.EvoType<= EvolutionTypes.LevelAlolan)		//Level Up
 			{
@@ -170,7 +170,7 @@ namespace PBSEditor.Controls {
 				}
 				loadItemImage = true;
 			}
-			else if(evo.EvoType<= EvolutionTypes.HasType)	// Happy
+			else if(evo.EvoType<= EvolutionTypes.HappinessMoveType)	// Happy
 			{
 				labelEvoType.Text = "Felicidad";
 				if(evo.EvoType==EvolutionTypes.HappinessDay)

@@ -461,7 +461,7 @@ namespace PBSEditor.Dialogs
         private System.Windows.Forms.Panel panelHeader;
         private System.Windows.Forms.Panel panelIcon;
         private System.Windows.Forms.Panel panelLupa;
-        private System.Windows.Forms.Label labelHeader;
+        protected System.Windows.Forms.Label labelHeader;
         private System.Windows.Forms.Panel panelBotones;
         private System.Windows.Forms.Button buttonSeleccionar;
         private System.Windows.Forms.Panel panelSep;
@@ -469,7 +469,7 @@ namespace PBSEditor.Dialogs
         private System.Windows.Forms.Panel panelBuscador;
         private System.Windows.Forms.TextBox tbFiltro;
         private System.Windows.Forms.Label labelBuscar;
-        private System.Windows.Forms.DataGridView regilla;
+        protected System.Windows.Forms.DataGridView regilla;
         private System.Windows.Forms.DataGridViewImageColumn colIcon;
         private System.Windows.Forms.DataGridViewTextBoxColumn colId;
         private System.Windows.Forms.DataGridViewTextBoxColumn colClave;

@@ -23,10 +23,10 @@ namespace PBSEditor.PBSPanels
 			get { return _modo; }
 			set
 			{
-				// EDITANDO hides the item pickers and the numeric inputs. Any other mode shows the
+				// VER hides the item pickers and the numeric inputs. Any other mode shows the
 				// pickers and hides the text boxes.
 				_modo = value;
-				if (value == ModosManager.EDITANDO)
+				if (value == ModosManager.VER)
 				{
 					btSearchWIC.Visible = btDelWIC.Visible
 					= btSearchWIU.Visible = btDelWIU.Visible =

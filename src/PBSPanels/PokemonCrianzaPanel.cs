@@ -198,7 +198,7 @@ namespace PBSEditor.PBSPanels
         public PokemonDataPanel PokemonDataPanel { get; set; }
 
         /// <summary>
-        /// NUEVO shows the steps as read-only text and hides the search and edit buttons. Any other
+        /// VER shows the steps as read-only text and hides the search and edit buttons. Any other
         /// mode shows the editing controls.
         /// </summary>
         public ModosManager Modo
@@ -208,7 +208,7 @@ namespace PBSEditor.PBSPanels
             set
             {
                 this._modo = value;
-                if (this._modo == ModosManager.NUEVO)
+                if (this._modo == ModosManager.VER)
                 {
                     this.numPasos.Visible = this.btBuscarCompatibilidades.Visible = false;
                     this.tbPasos.Visible = true;

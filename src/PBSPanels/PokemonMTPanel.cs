@@ -60,8 +60,8 @@ namespace PBSEditor.PBSPanels
             {
                 _modo = value;
 
-                // The edit, import and delete toolbar is hidden in INFORMACION mode.
-                panelBTEditar.Visible = value != ModosManager.INFORMACION;
+                // The edit, import and delete toolbar is hidden in VER mode.
+                panelBTEditar.Visible = value != ModosManager.VER;
                 this.SetMode(value);
             }
         }

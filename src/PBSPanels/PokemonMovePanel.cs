@@ -21,9 +21,9 @@ namespace PBSEditor.PBSPanels
             set
             {
                 _modo = value;
-                // In NUEVO mode the edit and import buttons are hidden, and the separator keeps
+                // In VER mode the edit and import buttons are hidden, and the separator keeps
                 // the gap between the two grids.
-                if (value == ModosManager.NUEVO)
+                if (value == ModosManager.VER)
                 {
                     panelBtAbility.Visible = panelBtMoves.Visible = false;
                     panelSep.Visible = true;
