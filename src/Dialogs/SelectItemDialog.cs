@@ -240,7 +240,7 @@ namespace PBSEditor.Dialogs
             // 
             this.labelBuscar.Dock = DockStyle.Left;
             this.labelBuscar.Name = "labelBuscar";
-            this.labelBuscar.Size = new Size(170, 20);
+            this.labelBuscar.Size = new Size(200, 20);
             this.labelBuscar.TabIndex = 0;
             this.labelBuscar.Text = "Buscar por Clave o Nombre (F3):";
             this.labelBuscar.TextAlign = ContentAlignment.MiddleLeft;
