@@ -51,7 +51,8 @@ namespace PBSEditor.Dialogs
             // EDITAR mode.
             dataPanel.Modo = modo;
             dataPanel.LoadPokemon(poke);
-            WatchTextBoxes(dataPanel);
+            // The tabs join the panel only when first shown, so the summary is watched directly.
+            WatchTextBoxes(dataPanel.SummaryPanel);
             UpdateInfoLabel();
         }
 
