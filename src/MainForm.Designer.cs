@@ -36,6 +36,7 @@ namespace PBSEditor
             this.btRegiones = new System.Windows.Forms.Button();
             this.btObjetos = new System.Windows.Forms.Button();
             this.btMTs = new System.Windows.Forms.Button();
+            this.btPokemon = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -60,6 +61,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btPokemon);
             this.panelBotones.Controls.Add(this.btMTs);
             this.panelBotones.Controls.Add(this.btObjetos);
             this.panelBotones.Controls.Add(this.btRegiones);
@@ -150,6 +152,19 @@ namespace PBSEditor
             this.btMTs.Text = "MT/MO/Tutor";
             this.btMTs.Click += new System.EventHandler(this.btMTs_Click);
             // 
+            // btPokemon
+            // 
+            this.btPokemon.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btPokemon.FlatAppearance.BorderSize = 0;
+            this.btPokemon.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btPokemon.Image = global::PBSEditor.Properties.Resources.poke;
+            this.btPokemon.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btPokemon.Name = "btPokemon";
+            this.btPokemon.Size = new System.Drawing.Size(152, 36);
+            this.btPokemon.TabIndex = 1;
+            this.btPokemon.Text = "Pokémon";
+            this.btPokemon.Click += new System.EventHandler(this.btPokemon_Click);
+            // 
             // btAjustes
             // 
             this.btAjustes.BackColor = System.Drawing.Color.Gainsboro;
@@ -228,6 +243,7 @@ namespace PBSEditor
         private System.Windows.Forms.Button btRegiones;
         private System.Windows.Forms.Button btObjetos;
         private System.Windows.Forms.Button btMTs;
+        private System.Windows.Forms.Button btPokemon;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

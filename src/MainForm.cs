@@ -78,6 +78,24 @@ namespace PBSEditor
                 MTPanel = new MTListPanel();
             ShowSection(MTPanel, btMTs);
         }
+
+        public PokemonListPanel PokemonPanel { get; private set; }
+
+        public void ShowPokemonPanel()
+        {
+            if (PokemonPanel == null)
+                PokemonPanel = new PokemonListPanel();
+            ShowSection(PokemonPanel, btPokemon);
+        }
+
+        /// <summary>
+        /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
+        /// </summary>
+        public void UpdatePokemonPanel()
+        {
+            if (PokemonPanel != null)
+                PokemonPanel.ReloadPokemon();
+        }
         #endregion
 
         public MainForm()
@@ -92,6 +110,7 @@ namespace PBSEditor
             btRegiones.BackColor = PSettings.MapColor;
             btObjetos.BackColor = PSettings.ItemsColor;
             btMTs.BackColor = PSettings.MTsColor;
+            btPokemon.BackColor = PSettings.PokesColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -206,6 +225,7 @@ namespace PBSEditor
         private void btObjetos_Click(object sender, EventArgs e) => ShowItemsPanel();
 
         private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
+        private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
