@@ -113,7 +113,8 @@ namespace PBSEditor.Dialogs {
 		#region
 
 		void AddRegion(RegionMap rm) {
-			int NewRow = regillaRegiones.Rows.Add(rm.ID, rm.Name, rm.FileName);
+			// The grid has two columns, ID and name (a third value makes Mono's Rows.Add throw).
+			int NewRow = regillaRegiones.Rows.Add(rm.ID, rm.Name);
 			regillaRegiones.Rows[NewRow].Tag = rm;
 			DicMapRow.Add(rm, regillaRegiones.Rows[NewRow]);
 		}
