@@ -223,6 +223,8 @@ namespace PBSEditor.PBSPanels
             // imageList
             // 
             this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
+            // The resx has no image stream, so the same eight pictures come from Resources.
+            this.imageList.Images.AddRange(new System.Drawing.Image[] { global::PBSEditor.Properties.Resources.arrowD, global::PBSEditor.Properties.Resources.arrowL, global::PBSEditor.Properties.Resources.arrowR, global::PBSEditor.Properties.Resources.arrowU, global::PBSEditor.Properties.Resources.delete, global::PBSEditor.Properties.Resources.edit, global::PBSEditor.Properties.Resources._new, global::PBSEditor.Properties.Resources.townmap });
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList.Images.SetKeyName(0, "arrowD.png");
             this.imageList.Images.SetKeyName(1, "arrowL.png");

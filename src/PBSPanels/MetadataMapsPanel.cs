@@ -758,6 +758,8 @@ namespace PBSEditor.PBSPanels
             {
                 DataGridViewRow r = this.regillaMapas.Rows[e.RowIndex];
                 MetaMap map = r.Tag as MetaMap;
+                // Under Mono, Rows.Add raises CellValueChanged before LoadMetadata sets the row's Tag.
+                if (map == null) return;
 
                 if (e.ColumnIndex == this.colOutdoor.Index)
                 {
