@@ -88,6 +88,19 @@ namespace PBSEditor
             ShowSection(PokemonPanel, btPokemon);
         }
 
+        public PokedexListPanel PokedexPanel { get; private set; }
+
+        public void ShowPokedexPanel()
+        {
+            if (PokedexPanel == null)
+                PokedexPanel = new PokedexListPanel();
+            // Species added or changed in the Pokémon section since the lists were built get their
+            // rows, so saving the Pokédex (which rewrites every species' numbers) keeps theirs.
+            else if (!PokedexPanel.IsEditing)
+                PokedexPanel.UpdatePokemonRows();
+            ShowSection(PokedexPanel, btPokedex);
+        }
+
         /// <summary>
         /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
         /// </summary>
@@ -111,6 +124,7 @@ namespace PBSEditor
             btObjetos.BackColor = PSettings.ItemsColor;
             btMTs.BackColor = PSettings.MTsColor;
             btPokemon.BackColor = PSettings.PokesColor;
+            btPokedex.BackColor = PSettings.PokedexColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -226,6 +240,7 @@ namespace PBSEditor
 
         private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
         private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
+        private void btPokedex_Click(object sender, EventArgs e) => ShowPokedexPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {

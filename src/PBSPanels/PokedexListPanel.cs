@@ -34,6 +34,7 @@ namespace PBSEditor.PBSPanels
 			set
 			{
 				_modo = value;
+				IsEditing = value != ModosManager.VER;
 				if (value == ModosManager.VER)
 				{
 					panelRegionButtons.Visible = false;
@@ -197,7 +198,7 @@ namespace PBSEditor.PBSPanels
 
 		private bool CanBeEdited()
 		{
-			return true;
+			return MainForm.Instancia.CanPerformEdition(this);
 		}
 
 		public void Filtrar()
