@@ -96,6 +96,15 @@ namespace PBSEditor
             if (PokemonPanel != null)
                 PokemonPanel.ReloadPokemon();
         }
+
+        public TrainersListPanel TrainersPanel { get; private set; }
+
+        public void ShowTrainersPanel()
+        {
+            if (TrainersPanel == null)
+                TrainersPanel = new TrainersListPanel();
+            ShowSection(TrainersPanel, btEntrenadores);
+        }
         #endregion
 
         public MainForm()
@@ -111,6 +120,7 @@ namespace PBSEditor
             btObjetos.BackColor = PSettings.ItemsColor;
             btMTs.BackColor = PSettings.MTsColor;
             btPokemon.BackColor = PSettings.PokesColor;
+            btEntrenadores.BackColor = PSettings.TrainersColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -190,6 +200,8 @@ namespace PBSEditor
         /// </summary>
         public void Save()
         {
+            if (TrainersPanel != null) TrainersPanel.UpdateDatabase();
+
             List<string> guardados = new List<string>();
             List<string> errores = new List<string>();
             Action<string, bool, Func<bool>> guardar = (nombre, editado, save) =>
@@ -226,6 +238,7 @@ namespace PBSEditor
 
         private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
         private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
+        private void btEntrenadores_Click(object sender, EventArgs e) => ShowTrainersPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {

@@ -24,6 +24,17 @@ namespace PBSEditor.PBSClases
         /// </summary>
         protected override Image LoadImage() { return DataBase.LoadCharacter(string.Format("trainer{0:000}", ID)); }
 
+        private Image _image;
+        /// <summary>
+        /// The picture once loaded; set to null (as a copy given a new ID is) it is loaded again
+        /// from the ID.
+        /// </summary>
+        public new Image Image
+        {
+            get { return _image ?? (_image = LoadImage()); }
+            set { _image = value; }
+        }
+
         public TrainerType() { }
 
         public TrainerType(TrainerType t) : base(t)
