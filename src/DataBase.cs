@@ -3400,7 +3400,7 @@ namespace PBSEditor
             TrainerTypes.Remove(tt);
             // The trainer list is copied before the dictionary entry is removed, so RemoveTrainer
             // can still run over every trainer of this type.
-            List<Trainer> provList = new List<Trainer>(DicTrainers[tt.Key]);
+            List<Trainer> provList = new List<Trainer>(GetTrainers(tt.Key));
             DicTrainerTypes.Remove(tt.Key);
             DicTrainers.Remove(tt.Key);
 

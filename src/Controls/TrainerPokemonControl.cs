@@ -157,6 +157,8 @@ namespace PBSEditor.Controls
             cbDark.Checked = false;
             // Formas
             cbForms.Items.Clear();
+            // Poké Ball
+            cbBall.SelectedItem = null;
         }
 
         /// <summary>
@@ -226,6 +228,9 @@ namespace PBSEditor.Controls
                         tbIVs.Text = "";
                     // Dark
                     cbDark.Checked = tp.Dark;
+                    // Poké Ball
+                    if (tp.Ball >= 0)
+                        cbBall.SelectedItem = new PBSBall((BallTypes)tp.Ball);
                     // focus
                     tbLevel.Focus();
                 }

@@ -321,7 +321,7 @@ namespace PBSEditor.Dialogs
                     {
                         row.Cells[colItemIcon.Index].Value = DataBase.GetItemImage(selectform.ItemSeleccionado.Key);
                         row.Cells[colItemName.Index].Value = selectform.ItemSeleccionado.Name;
-                        row.Tag = selectform.ItemSeleccionado;
+                        row.Tag = selectform.ItemSeleccionado.Key;
 
                     }
 
@@ -489,6 +489,15 @@ namespace PBSEditor.Dialogs
                 MessageBox.Show(strmgs, "PBSEditor - Aviso");
                 return;
 
+            }
+
+            // Otherwise the member's button goes (disposing it takes it out of panelTabs), so Save
+            // leaves it out, and the leftmost is shown.
+            if (SelectedButton != null)
+            {
+                SelectedButton.Dispose();
+                SelectedButton = null;
+                btPoke_Click(panelTabs.Controls[panelTabs.Controls.Count - 1], EventArgs.Empty);
             }
         }
 

@@ -603,7 +603,6 @@ namespace PBSEditor.Dialogs
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.imagedComboBox1);
             this.panel2.Controls.Add(this.numIA);
             this.panel2.Controls.Add(this.cbIA);
             this.panel2.Controls.Add(this.numMoney);

@@ -228,6 +228,7 @@ namespace PBSEditor.PBSPanels
                     foreach (DataGridViewRow row in rows)
                     {
                         regilla.Rows.Remove(row);
+                        DataBase.RemoveTrainer(row.Tag as Trainer);
                     }
 
                     // Removing rows shifts the row indices, so the search is run again to
