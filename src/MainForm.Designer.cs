@@ -38,6 +38,7 @@ namespace PBSEditor
             this.btMTs = new System.Windows.Forms.Button();
             this.btPokemon = new System.Windows.Forms.Button();
             this.btPokedex = new System.Windows.Forms.Button();
+            this.btEntrenadores = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -62,6 +63,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btEntrenadores);
             this.panelBotones.Controls.Add(this.btPokedex);
             this.panelBotones.Controls.Add(this.btPokemon);
             this.panelBotones.Controls.Add(this.btMTs);
@@ -180,6 +182,19 @@ namespace PBSEditor
             this.btPokedex.Text = "Pokédex";
             this.btPokedex.Click += new System.EventHandler(this.btPokedex_Click);
             // 
+            // btEntrenadores
+            // 
+            this.btEntrenadores.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btEntrenadores.FlatAppearance.BorderSize = 0;
+            this.btEntrenadores.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btEntrenadores.Image = global::PBSEditor.Properties.Resources.player;
+            this.btEntrenadores.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btEntrenadores.Name = "btEntrenadores";
+            this.btEntrenadores.Size = new System.Drawing.Size(152, 36);
+            this.btEntrenadores.TabIndex = 1;
+            this.btEntrenadores.Text = "Entrenadores";
+            this.btEntrenadores.Click += new System.EventHandler(this.btEntrenadores_Click);
+            // 
             // btAjustes
             // 
             this.btAjustes.BackColor = System.Drawing.Color.Gainsboro;
@@ -260,6 +275,7 @@ namespace PBSEditor
         private System.Windows.Forms.Button btMTs;
         private System.Windows.Forms.Button btPokemon;
         private System.Windows.Forms.Button btPokedex;
+        private System.Windows.Forms.Button btEntrenadores;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -109,6 +109,15 @@ namespace PBSEditor
             if (PokemonPanel != null)
                 PokemonPanel.ReloadPokemon();
         }
+
+        public TrainersListPanel TrainersPanel { get; private set; }
+
+        public void ShowTrainersPanel()
+        {
+            if (TrainersPanel == null)
+                TrainersPanel = new TrainersListPanel();
+            ShowSection(TrainersPanel, btEntrenadores);
+        }
         #endregion
 
         public MainForm()
@@ -125,6 +134,7 @@ namespace PBSEditor
             btMTs.BackColor = PSettings.MTsColor;
             btPokemon.BackColor = PSettings.PokesColor;
             btPokedex.BackColor = PSettings.PokedexColor;
+            btEntrenadores.BackColor = PSettings.TrainersColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -204,6 +214,8 @@ namespace PBSEditor
         /// </summary>
         public void Save()
         {
+            if (TrainersPanel != null) TrainersPanel.UpdateDatabase();
+
             List<string> guardados = new List<string>();
             List<string> errores = new List<string>();
             Action<string, bool, Func<bool>> guardar = (nombre, editado, save) =>
@@ -241,6 +253,7 @@ namespace PBSEditor
         private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
         private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
         private void btPokedex_Click(object sender, EventArgs e) => ShowPokedexPanel();
+        private void btEntrenadores_Click(object sender, EventArgs e) => ShowTrainersPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
