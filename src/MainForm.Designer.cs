@@ -37,6 +37,7 @@ namespace PBSEditor
             this.btObjetos = new System.Windows.Forms.Button();
             this.btMTs = new System.Windows.Forms.Button();
             this.btPokemon = new System.Windows.Forms.Button();
+            this.btEncuentros = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -61,6 +62,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btEncuentros);
             this.panelBotones.Controls.Add(this.btPokemon);
             this.panelBotones.Controls.Add(this.btMTs);
             this.panelBotones.Controls.Add(this.btObjetos);
@@ -165,6 +167,19 @@ namespace PBSEditor
             this.btPokemon.Text = "Pokémon";
             this.btPokemon.Click += new System.EventHandler(this.btPokemon_Click);
             // 
+            // btEncuentros
+            // 
+            this.btEncuentros.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btEncuentros.FlatAppearance.BorderSize = 0;
+            this.btEncuentros.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btEncuentros.Image = global::PBSEditor.Properties.Resources.grass;
+            this.btEncuentros.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btEncuentros.Name = "btEncuentros";
+            this.btEncuentros.Size = new System.Drawing.Size(152, 36);
+            this.btEncuentros.TabIndex = 1;
+            this.btEncuentros.Text = "Encuentros";
+            this.btEncuentros.Click += new System.EventHandler(this.btEncuentros_Click);
+            // 
             // btAjustes
             // 
             this.btAjustes.BackColor = System.Drawing.Color.Gainsboro;
@@ -244,6 +259,7 @@ namespace PBSEditor
         private System.Windows.Forms.Button btObjetos;
         private System.Windows.Forms.Button btMTs;
         private System.Windows.Forms.Button btPokemon;
+        private System.Windows.Forms.Button btEncuentros;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -88,6 +88,15 @@ namespace PBSEditor
             ShowSection(PokemonPanel, btPokemon);
         }
 
+        public EncountersListPanel EncountersPanel { get; private set; }
+
+        public void ShowEncountersPanel()
+        {
+            if (EncountersPanel == null)
+                EncountersPanel = new EncountersListPanel();
+            ShowSection(EncountersPanel, btEncuentros);
+        }
+
         /// <summary>
         /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
         /// </summary>
@@ -111,6 +120,7 @@ namespace PBSEditor
             btObjetos.BackColor = PSettings.ItemsColor;
             btMTs.BackColor = PSettings.MTsColor;
             btPokemon.BackColor = PSettings.PokesColor;
+            btEncuentros.BackColor = PSettings.EncountersColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -226,6 +236,7 @@ namespace PBSEditor
 
         private void btMTs_Click(object sender, EventArgs e) => ShowMTPanel();
         private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
+        private void btEncuentros_Click(object sender, EventArgs e) => ShowEncountersPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
