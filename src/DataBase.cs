@@ -3104,8 +3104,10 @@ namespace PBSEditor
             DicMapEncounters.Remove(e.MapID);
             foreach (var zone in e.Zones)
             {
+                // Only this map leaves each species' list: the species may still be in other maps.
                 foreach (var enpok in zone.Pokemon)
-                    DicPokemonEncounterMaps.Remove(enpok.Key);
+                    if (DicPokemonEncounterMaps.ContainsKey(enpok.Key))
+                        DicPokemonEncounterMaps[enpok.Key].Remove(e.MapID);
             }
         }
         /// <summary>

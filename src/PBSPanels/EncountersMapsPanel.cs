@@ -447,11 +447,16 @@ namespace PBSEditor.PBSPanels
 				if (flag2)
 				{
 					EncounterMap encounterMap = (EncounterMap)this.regillaMapas.SelectedRows[0].Tag;
+					EncounterMap before = new EncounterMap(encounterMap);
 					EncounterMap encounterMap2 = this.SelectMap(encounterMap);
 					bool flag3 = encounterMap2 != null && this.DicMapRow.ContainsKey(encounterMap2);
 					if (flag3)
 					{
 						this.DicMapRow[encounterMap2].SetValues(this.GetRowData(encounterMap2));
+						// DataBase finds the map and its species by map ID: the old ID goes, the new one comes.
+						DataBase.RemoveEncounter(before);
+						DataBase.AddEncounter(encounterMap2);
+						this.SetEdited();
 					}
 					// Re-runs the selection handler so the density label, zone list and region
 					// picture reflect the newly chosen map.
@@ -828,6 +833,8 @@ namespace PBSEditor.PBSPanels
 				List<string> list = this.SelectedMap.Zones.Methods();
 				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Duplicar zona", this.SelectedZone.Method, list))
 				{
+					// The copy may not keep the method of the zone it copies, which the map already has.
+					selectEncountersZoneNameDialog.BloquearZona = this.SelectedZone.Method;
 					selectEncountersZoneNameDialog.Location = this.panelMenuZones.PointToScreen(this.btCopyZone.Location);
 					bool flag2 = selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK;
 					if (flag2)
