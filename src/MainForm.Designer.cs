@@ -39,6 +39,7 @@ namespace PBSEditor
             this.btPokemon = new System.Windows.Forms.Button();
             this.btPokedex = new System.Windows.Forms.Button();
             this.btEntrenadores = new System.Windows.Forms.Button();
+            this.btEncuentros = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -63,6 +64,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btEncuentros);
             this.panelBotones.Controls.Add(this.btEntrenadores);
             this.panelBotones.Controls.Add(this.btPokedex);
             this.panelBotones.Controls.Add(this.btPokemon);
@@ -195,6 +197,19 @@ namespace PBSEditor
             this.btEntrenadores.Text = "Entrenadores";
             this.btEntrenadores.Click += new System.EventHandler(this.btEntrenadores_Click);
             // 
+            // btEncuentros
+            // 
+            this.btEncuentros.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btEncuentros.FlatAppearance.BorderSize = 0;
+            this.btEncuentros.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btEncuentros.Image = global::PBSEditor.Properties.Resources.grass;
+            this.btEncuentros.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btEncuentros.Name = "btEncuentros";
+            this.btEncuentros.Size = new System.Drawing.Size(152, 36);
+            this.btEncuentros.TabIndex = 1;
+            this.btEncuentros.Text = "Encuentros";
+            this.btEncuentros.Click += new System.EventHandler(this.btEncuentros_Click);
+            // 
             // btAjustes
             // 
             this.btAjustes.BackColor = System.Drawing.Color.Gainsboro;
@@ -276,6 +291,7 @@ namespace PBSEditor
         private System.Windows.Forms.Button btPokemon;
         private System.Windows.Forms.Button btPokedex;
         private System.Windows.Forms.Button btEntrenadores;
+        private System.Windows.Forms.Button btEncuentros;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

@@ -101,6 +101,15 @@ namespace PBSEditor
             ShowSection(PokedexPanel, btPokedex);
         }
 
+        public EncountersListPanel EncountersPanel { get; private set; }
+
+        public void ShowEncountersPanel()
+        {
+            if (EncountersPanel == null)
+                EncountersPanel = new EncountersListPanel();
+            ShowSection(EncountersPanel, btEncuentros);
+        }
+
         /// <summary>
         /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
         /// </summary>
@@ -135,6 +144,7 @@ namespace PBSEditor
             btPokemon.BackColor = PSettings.PokesColor;
             btPokedex.BackColor = PSettings.PokedexColor;
             btEntrenadores.BackColor = PSettings.TrainersColor;
+            btEncuentros.BackColor = PSettings.EncountersColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -254,6 +264,7 @@ namespace PBSEditor
         private void btPokemon_Click(object sender, EventArgs e) => ShowPokemonPanel();
         private void btPokedex_Click(object sender, EventArgs e) => ShowPokedexPanel();
         private void btEntrenadores_Click(object sender, EventArgs e) => ShowTrainersPanel();
+        private void btEncuentros_Click(object sender, EventArgs e) => ShowEncountersPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
