@@ -40,6 +40,7 @@ namespace PBSEditor
             this.btPokedex = new System.Windows.Forms.Button();
             this.btEntrenadores = new System.Windows.Forms.Button();
             this.btEncuentros = new System.Windows.Forms.Button();
+            this.btMetadatos = new System.Windows.Forms.Button();
             this.btAjustes = new System.Windows.Forms.Button();
             this.panelSeccion = new System.Windows.Forms.Panel();
             this.panelCarga = new System.Windows.Forms.Panel();
@@ -64,6 +65,7 @@ namespace PBSEditor
             // 
             // panelBotones
             // 
+            this.panelBotones.Controls.Add(this.btMetadatos);
             this.panelBotones.Controls.Add(this.btEncuentros);
             this.panelBotones.Controls.Add(this.btEntrenadores);
             this.panelBotones.Controls.Add(this.btPokedex);
@@ -210,6 +212,19 @@ namespace PBSEditor
             this.btEncuentros.Text = "Encuentros";
             this.btEncuentros.Click += new System.EventHandler(this.btEncuentros_Click);
             // 
+            // btMetadatos
+            // 
+            this.btMetadatos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btMetadatos.FlatAppearance.BorderSize = 0;
+            this.btMetadatos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btMetadatos.Image = global::PBSEditor.Properties.Resources._base;
+            this.btMetadatos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btMetadatos.Name = "btMetadatos";
+            this.btMetadatos.Size = new System.Drawing.Size(152, 36);
+            this.btMetadatos.TabIndex = 1;
+            this.btMetadatos.Text = "Metadatos";
+            this.btMetadatos.Click += new System.EventHandler(this.btMetadatos_Click);
+            // 
             // btAjustes
             // 
             this.btAjustes.BackColor = System.Drawing.Color.Gainsboro;
@@ -292,6 +307,7 @@ namespace PBSEditor
         private System.Windows.Forms.Button btPokedex;
         private System.Windows.Forms.Button btEntrenadores;
         private System.Windows.Forms.Button btEncuentros;
+        private System.Windows.Forms.Button btMetadatos;
         private System.Windows.Forms.Button btAjustes;
         private System.Windows.Forms.Panel panelSeccion;
         private System.Windows.Forms.Panel panelCarga;

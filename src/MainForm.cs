@@ -127,6 +127,15 @@ namespace PBSEditor
                 TrainersPanel = new TrainersListPanel();
             ShowSection(TrainersPanel, btEntrenadores);
         }
+
+        public MetadataListPanel MetadataPanel { get; private set; }
+
+        public void ShowMetadataPanel()
+        {
+            if (MetadataPanel == null)
+                MetadataPanel = new MetadataListPanel();
+            ShowSection(MetadataPanel, btMetadatos);
+        }
         #endregion
 
         public MainForm()
@@ -145,6 +154,7 @@ namespace PBSEditor
             btPokedex.BackColor = PSettings.PokedexColor;
             btEntrenadores.BackColor = PSettings.TrainersColor;
             btEncuentros.BackColor = PSettings.EncountersColor;
+            btMetadatos.BackColor = PSettings.MetadataColor;
 
             string juego = PSettings.GetGameName();
             this.Text = juego != "" ? "PBSEditor - " + juego : "PBSEditor";
@@ -225,6 +235,8 @@ namespace PBSEditor
         public void Save()
         {
             if (TrainersPanel != null) TrainersPanel.UpdateDatabase();
+            // Metadata whose panels refuse the edits (no player, a negative Home) is not saved.
+            bool metadatos = MetadataPanel == null || MetadataPanel.UpdateDatabase();
 
             List<string> guardados = new List<string>();
             List<string> errores = new List<string>();
@@ -239,7 +251,7 @@ namespace PBSEditor
             guardar("items.txt", DataBase.ItemsEdited, DataBase.SaveItems);
             guardar("tm.txt", DataBase.MTsEdited, DataBase.SaveMTs);
             guardar("pokemon.txt", DataBase.PokemonEdited || DataBase.PokedexEdited, DataBase.SavePokemon);
-            guardar("metadata.txt", DataBase.MetadataEdited, DataBase.SaveMetadata);
+            guardar("metadata.txt", DataBase.MetadataEdited, () => metadatos && DataBase.SaveMetadata());
             guardar("townmap.txt", DataBase.RegionsEdited, DataBase.SaveRegions);
             guardar("encounters.txt", DataBase.EncountersEdited, DataBase.SaveEncounters);
             bool entrenadores = DataBase.TrainersEdited;
@@ -265,6 +277,7 @@ namespace PBSEditor
         private void btPokedex_Click(object sender, EventArgs e) => ShowPokedexPanel();
         private void btEntrenadores_Click(object sender, EventArgs e) => ShowTrainersPanel();
         private void btEncuentros_Click(object sender, EventArgs e) => ShowEncountersPanel();
+        private void btMetadatos_Click(object sender, EventArgs e) => ShowMetadataPanel();
 
         private void btAjustes_Click(object sender, EventArgs e)
         {
