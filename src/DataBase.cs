@@ -2705,6 +2705,21 @@ namespace PBSEditor
             return true;
         }
         /// <summary>
+        /// Vuelve a registrar los mapas de Metadata cuando la sección de metadatos los cambia por
+        /// copias, y da a cada mapa de encuentros el suyo.
+        /// </summary>
+        public static void RegisterMetaMaps()
+        {
+            var maps = new List<MetaMap>(Metadata.Maps);
+            Metadata.Maps.Clear();
+            DicMapsById.Clear();
+            DicMapsByName.Clear();
+            foreach (var m in maps)
+                AddMetaMap(m);
+            foreach (var em in EncounterMaps)
+                em.Map = GetMapsById(em.MapID);
+        }
+        /// <summary>
         /// Busca los mapas a partir de una region y coordenadas de un mapa.
         /// </summary>
         public static List<MetaMap> FindMetaMaps(int regionID, int x, int y)

@@ -31,6 +31,7 @@ namespace PBSEditor.PBSPanels
             set
             {
                 _modo = value;
+                IsEditing = value == ModosManager.EDITAR;
                 // Both sub-panels follow this panel's mode, so their fields lock and unlock
                 // together with it.
                 BasePanel.Modo = MapasPanel.Modo = value;
@@ -105,6 +106,8 @@ namespace PBSEditor.PBSPanels
             if (EditionEnabled && BasePanel.UpdateMetadata(DataBase.Metadata) && MapasPanel.UpdateMetadata(DataBase.Metadata))
             {
                 btEdit.Enabled = _editionEnabled;
+                // The maps were replaced by copies: DataBase and the encounters take the new ones.
+                DataBase.RegisterMetaMaps();
                 // Reloading from the updated metadata returns the panel to view mode.
                 LoadMetadata();
                 // The encounters panel may not exist yet, so it is checked for null.
