@@ -406,8 +406,13 @@ namespace PBSEditor.PBSPanels
             }
         }
 
+        /// <summary>
+        /// The X and Y boxes are Home's coordinates: a value that differs from Home's is an edit.
+        /// </summary>
         private void ibTextChanged(object sender, EventArgs e)
         {
+            if (sender == ibHomeX && Home.X != ibHomeX.Value) { Home.X = ibHomeX.Value; SetEdited(true); }
+            else if (sender == ibHomeY && Home.Y != ibHomeY.Value) { Home.Y = ibHomeY.Value; SetEdited(true); }
             UpdateHomePBSString();
         }
 

@@ -638,7 +638,7 @@ namespace PBSEditor.PBSPanels
 
         /// <summary>
         /// A map ID of 0 means no current choice, so the dialog opens with nothing preselected.
-        /// Only the displayed ID and label change here.
+        /// The ID reaches the selected map through ibHealingSpot_TextChanged.
         /// </summary>
         private void btHealingSpot_Click(object sender, EventArgs e)
         {
@@ -666,6 +666,18 @@ namespace PBSEditor.PBSPanels
                         SetEdited(true);
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// The map ID and the X and Y boxes make the selected map's healing spot; map ID 0 is none.
+        /// </summary>
+        private void ibHealingSpot_TextChanged(object sender, EventArgs e)
+        {
+            if (SelectedMap != null && !Loading)
+            {
+                SelectedMap.HealingSpot = ibHealingSpotMapID.Value == 0 ? null : new MapPoint() { RegionID = ibHealingSpotMapID.Value, X = ibHealingSpotMapX.Value, Y = ibHealingSpotMapY.Value };
+                SetEdited(true);
             }
         }
 
@@ -1327,6 +1339,7 @@ namespace PBSEditor.PBSPanels
             this.ibHealingSpotMapID.Text = "0";
             this.ibHealingSpotMapID.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.ibHealingSpotMapID.Value = 0;
+            this.ibHealingSpotMapID.TextChanged += new System.EventHandler(this.ibHealingSpot_TextChanged);
             // 
             // label11
             // 
@@ -1349,6 +1362,7 @@ namespace PBSEditor.PBSPanels
             this.ibHealingSpotMapX.Text = "0";
             this.ibHealingSpotMapX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.ibHealingSpotMapX.Value = 0;
+            this.ibHealingSpotMapX.TextChanged += new System.EventHandler(this.ibHealingSpot_TextChanged);
             // 
             // label10
             // 
@@ -1371,6 +1385,7 @@ namespace PBSEditor.PBSPanels
             this.ibHealingSpotMapY.Text = "0";
             this.ibHealingSpotMapY.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.ibHealingSpotMapY.Value = 0;
+            this.ibHealingSpotMapY.TextChanged += new System.EventHandler(this.ibHealingSpot_TextChanged);
             // 
             // btHealingSpot
             // 
