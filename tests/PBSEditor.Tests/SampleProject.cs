@@ -15,7 +15,7 @@ namespace PBSEditor.Tests
     /// Tests that change DataBase work on entries they create, and leave the sample's ones as they
     /// are.
     /// </summary>
-    public class SampleProject
+    public class SampleProject : IDisposable
     {
         public static readonly string SampleFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "Sample"));
         public string Folder { get; private set; }
@@ -37,6 +37,11 @@ namespace PBSEditor.Tests
             }
             DataBase.RemoveMove(DataBase.GetMove("BADMOVE"));
             DataBase.RemoveEncounter(DataBase.GetEncounter(999));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Folder, true);
         }
 
         public string PBS(string name)
