@@ -88,6 +88,15 @@ namespace PBSEditor
             ShowSection(PokemonPanel, btPokemon);
         }
 
+        /// <summary>
+        /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
+        /// </summary>
+        public void UpdatePokemonPanel()
+        {
+            if (PokemonPanel != null)
+                PokemonPanel.ReloadPokemon();
+        }
+
         public PokedexListPanel PokedexPanel { get; private set; }
 
         public void ShowPokedexPanel()
@@ -108,15 +117,6 @@ namespace PBSEditor
             if (EncountersPanel == null)
                 EncountersPanel = new EncountersListPanel();
             ShowSection(EncountersPanel, btEncuentros);
-        }
-
-        /// <summary>
-        /// Vuelve a mostrar el Pokémon seleccionado, tras cambiar sus datos desde otra sección.
-        /// </summary>
-        public void UpdatePokemonPanel()
-        {
-            if (PokemonPanel != null)
-                PokemonPanel.ReloadPokemon();
         }
 
         public TrainersListPanel TrainersPanel { get; private set; }

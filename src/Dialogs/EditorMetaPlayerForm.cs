@@ -130,14 +130,7 @@ namespace PBSEditor.Dialogs
             if (!EvaluarDatos())
                 return;
 
-            Player.Key = (string)comboTrainerType.SelectedItem;
-            Player.SpriteWalk = tbSpriteWalk.Text;
-            Player.SpriteRun = tbSpriteRun.Text;
-            Player.SpriteBike = tbSpriteBike.Text;
-            Player.SpriteSurf = tbSpriteSurf.Text;
-            Player.SpriteDive = tbSpriteDive.Text;
-            Player.SpriteFish = tbSpriteFish.Text;
-            Player.SpriteFishSurf = tbSpriteFishSurf.Text;
+            SetData(Player);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -148,19 +141,24 @@ namespace PBSEditor.Dialogs
         /// </summary>
         private void UpdateInfoLabel()
         {
-            var mp = new MetaPlayer()
-            {
-                Letter = Player.Letter,
-                Key = comboTrainerType.SelectedItem as string ?? "",
-                SpriteWalk = tbSpriteWalk.Text,
-                SpriteRun = tbSpriteRun.Text,
-                SpriteBike = tbSpriteBike.Text,
-                SpriteSurf = tbSpriteSurf.Text,
-                SpriteDive = tbSpriteDive.Text,
-                SpriteFish = tbSpriteFish.Text,
-                SpriteFishSurf = tbSpriteFishSurf.Text,
-            };
+            var mp = new MetaPlayer() { Letter = Player.Letter };
+            SetData(mp);
             labelFormato.Text = mp.ToPBS();
+        }
+
+        /// <summary>
+        /// Copies the fields into the player; no trainer type chosen gives an empty key.
+        /// </summary>
+        private void SetData(MetaPlayer mp)
+        {
+            mp.Key = comboTrainerType.SelectedItem as string ?? "";
+            mp.SpriteWalk = tbSpriteWalk.Text;
+            mp.SpriteRun = tbSpriteRun.Text;
+            mp.SpriteBike = tbSpriteBike.Text;
+            mp.SpriteSurf = tbSpriteSurf.Text;
+            mp.SpriteDive = tbSpriteDive.Text;
+            mp.SpriteFish = tbSpriteFish.Text;
+            mp.SpriteFishSurf = tbSpriteFishSurf.Text;
         }
 
         #endregion
