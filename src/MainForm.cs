@@ -190,6 +190,9 @@ namespace PBSEditor
             {
                 panelCarga.Visible = false;
                 panelBotones.Visible = true;
+                // Lo que DataBase no pudo cargar se dice al usuario, un error por línea.
+                if (DataBase.Errors.Count > 0)
+                    MessageBox.Show(string.Join(Environment.NewLine, DataBase.Errors), "Errores de carga");
             }
         }
 

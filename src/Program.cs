@@ -13,9 +13,11 @@ namespace PBSEditor
         [STAThread]
         static void Main(string[] args)
         {
-            if (args.Length > 0)
-                PSettings.PROJECTFOLDER = System.IO.Path.GetFullPath(args[0]);
+            string carpeta = args.Length > 0 ? System.IO.Path.GetFullPath(args[0]) : PSettings.PROJECTFOLDER;
+            PSettings.PROJECTFOLDER = carpeta;
             PSettings.Load();
+            // El ini guarda también PROJECTFOLDER; la carpeta con la que se abre sigue siendo la del proyecto.
+            PSettings.PROJECTFOLDER = carpeta;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());

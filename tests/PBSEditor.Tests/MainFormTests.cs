@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using PBSEditor.Dialogs;
 using Xunit;
@@ -30,6 +31,51 @@ namespace PBSEditor.Tests
                     Assert.True(main.AbilitiesPanel.Visible);
                 }
             });
+        }
+
+        [Fact]
+        public void TellsTheLoadErrorsOnceLoaded()
+        {
+            string shown = null;
+            UI.Run(() =>
+            {
+                UI.Answer(DialogResult.OK, t => shown = t);
+                using (var main = new MainForm())
+                {
+                    main.Show();
+                    UI.Pump();
+                }
+            });
+            Assert.Contains("El movimiento BADMOVE tiene el tipo desconocido NOTYPE.", shown.Split('\n').Select(l => l.Trim()));
+            Assert.Contains("El Pokémon Ratata repetido repite RATTATA.", shown);
+        }
+
+        [Fact]
+        public void TheFolderArgumentOpensThatFolderWhateverTheSettingsSay()
+        {
+            string ini = Path.Combine(sample.Folder, "PBSEditor", "PBSEditor.ini");
+            string title = null, folder = null;
+            var errors = DataBase.Errors.ToList();
+            DataBase.Errors.Clear();
+            File.WriteAllLines(ini, new[] { "PROJECTFOLDER=" + Path.Combine(Path.GetTempPath(), "otro proyecto") });
+            try
+            {
+                UI.Run(() =>
+                {
+                    UI.OnNext<MainForm>(m => { title = m.Text; m.Close(); });
+                    typeof(MainForm).Assembly.GetType("PBSEditor.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                        .Invoke(null, new object[] { new[] { sample.Folder } });
+                    folder = PSettings.PROJECTFOLDER;
+                });
+            }
+            finally
+            {
+                PSettings.PROJECTFOLDER = sample.Folder;
+                File.Delete(ini);
+                DataBase.Errors.AddRange(errors);
+            }
+            Assert.Equal(sample.Folder, folder);
+            Assert.Equal("PBSEditor - Partida de ejemplo", title);
         }
 
         [Fact]

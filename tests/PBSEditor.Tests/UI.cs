@@ -25,10 +25,13 @@ namespace PBSEditor.Tests
         }
 
         /// <summary>
-        /// Opens the main window on the loaded sample, with its sections shown.
+        /// Opens the main window on the loaded sample, with its sections shown and its load errors answered.
         /// </summary>
         public static MainForm ShowMain()
         {
+            // The window tells the sample's load errors once loaded (MainFormTests reads them).
+            if (DataBase.Errors.Count > 0)
+                Answer(DialogResult.OK);
             var main = new MainForm();
             main.Show();
             Pump();
