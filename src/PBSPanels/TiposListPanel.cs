@@ -228,6 +228,7 @@ namespace PBSEditor.PBSPanels
                 int row = GetNextRow(filtro);
                 if (row != -1)
                 {
+                    regilla.ClearSelection();
                     regilla.Rows[row].Selected = true;
                     regilla.FirstDisplayedScrollingRowIndex = row;
                     // This is set after selecting the row, because selecting fires

@@ -133,6 +133,30 @@ namespace PBSEditor.Tests
         }
 
         [Fact]
+        public void TheEditorOpensOnTheTypeTheSearchFound()
+        {
+            string opened = null;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowTypesPanel();
+                    // Under Mono the grid keeps a row selected from code, and lists the newest first.
+                    Select(main.TypesPanel, "FIRE");
+                    UI.Type(main.TypesPanel, "tbBuscar", "agua");
+                    UI.Type(main.TypesPanel, "tbBuscar", "fuego");
+                    UI.OnNext<TipoForm>(f =>
+                    {
+                        opened = UI.Find<Control>(f, "tbClave").Text;
+                        UI.Click(f, "buttonCancelar");
+                    });
+                    Press(main.TypesPanel, "editarToolStripButton");
+                }
+            });
+            Assert.Equal("FIRE", opened);
+        }
+
+        [Fact]
         public void DeletesATypeFromTheFile()
         {
             var ghost = AddType("GHOST", "Fantasma");
