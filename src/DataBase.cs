@@ -1696,6 +1696,17 @@ namespace PBSEditor
                 return false;
             Items.Add(item);
             DicItems.Add(item.Key, item);
+            AddItemMTMO(item);
+            // Additions made during the initial load do not mark the items as edited.
+            if (ItemsLoaded)
+                ItemsEdited = true;
+            return true;
+        }
+        /// <summary>
+        /// Registra el movimiento de un item MT/MO, nuevo o editado.
+        /// </summary>
+        public static void AddItemMTMO(PBSItem item)
+        {
             // MT/MO items register their move key in MTs/MOs, in DicMTPokemon/DicMOPokemon, and in
             // the key-to-item maps. The first item for a key wins.
             if (item.UsoFueraBatalla == UsosItemFueraBatalla.MT)
@@ -1716,10 +1727,6 @@ namespace PBSEditor
                 if (!DicMOItem.ContainsKey(item.KeyMTMO))
                     DicMOItem.Add(item.KeyMTMO, item.Key);
             }
-            // Additions made during the initial load do not mark the items as edited.
-            if (ItemsLoaded)
-                ItemsEdited = true;
-            return true;
         }
         /// <summary>
         /// Crea un nuevo item nuevo con una ID nuevo.

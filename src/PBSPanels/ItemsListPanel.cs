@@ -86,6 +86,8 @@ namespace PBSEditor.PBSPanels {
 
                     if (item.UsoFueraBatalla == UsosItemFueraBatalla.MT
                         || item.UsoFueraBatalla == UsosItemFueraBatalla.MO) {
+                        // The move may have changed: it is registered as a new item's is.
+                        DataBase.AddItemMTMO(item);
                         if (MainForm.Instancia.MTPanel != null) {
                             MainForm.Instancia.MTPanel.ReloadPanels();
                         }

@@ -76,6 +76,37 @@ namespace PBSEditor.Tests
         }
 
         [Fact]
+        public void ATMItemEditedToAnotherMoveIsSavedAndShownUnderIt()
+        {
+            string[] keys = null;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowMTPanel();
+                    main.ShowItemsPanel();
+                    UI.OnNext<EditorItemForm>(f => FillItem(f, "TM06", "MT06", UsosItemFueraBatalla.MT, "GROWL"));
+                    UI.Click(main.ItemsPanel, "btNew");
+                    var grid = UI.Find<DataGridView>(main.ItemsPanel, "regilla");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((PBSItem)r.Tag).Key == "TM06").Cells[1];
+                    UI.OnNext<EditorItemForm>(f =>
+                    {
+                        UI.Find<ComboBox>(f, "comboMovimiento").SelectedItem = DataBase.GetMove("TACKLE");
+                        UI.Click(f, "buttonGuardar");
+                    });
+                    UI.Click(main.ItemsPanel, "btEdit");
+                    UI.Answer(DialogResult.OK);
+                    UI.Click(main.ItemsPanel, "btSave");
+                    var moves = UI.Find<DataGridView>(main.MTPanel.MTsPanel, "regillaMoves");
+                    keys = moves.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + ((Movement)r.Tag).Key).ToArray();
+                }
+            });
+            Assert.Contains("TM06=TACKLE", keys);
+            int id = DataBase.GetItem("TM06").ID;
+            Assert.Contains(id + ",TM06,MT06,MT06s,4,500,\"Objeto de prueba.\",3,0,0,TACKLE", File.ReadAllLines(sample.PBS("items")));
+        }
+
+        [Fact]
         public void TheItemEditorRefusesATakenKeyAndATMWithNoMove()
         {
             string taken = null, noMove = null;
