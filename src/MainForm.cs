@@ -235,6 +235,7 @@ namespace PBSEditor
         public void Save()
         {
             if (TrainersPanel != null) TrainersPanel.UpdateDatabase();
+            if (RegionsPanel != null) RegionsPanel.UpdateDatabase();
             // Metadata whose panels refuse the edits (no player, a negative Home) is not saved.
             bool metadatos = MetadataPanel == null || MetadataPanel.UpdateDatabase();
 

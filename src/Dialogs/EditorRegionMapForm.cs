@@ -1,5 +1,6 @@
 using PBSEditor.PBSClases;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -54,6 +55,11 @@ namespace PBSEditor.Dialogs
         }
         private ModosManager _modo = ModosManager.NUEVO;
         public RegionMap Map { get; private set; }
+        /// <summary>
+        /// Las regiones con las que se sugiere el ID y se comprueba que no esté repetido. La sección
+        /// pasa su lista, que tiene las regiones aún no guardadas en DataBase.Regions.
+        /// </summary>
+        public List<RegionMap> Regions { get; set; } = DataBase.Regions;
 
         /// <summary>
         /// Constructor: una región nueva.
@@ -84,10 +90,10 @@ namespace PBSEditor.Dialogs
         private void EditorRegionMapForm_Load(object sender, EventArgs e)
         {
             // With no region from the constructor the dialog creates one, with the ID after the
-            // highest stored one.
+            // highest one in Regions.
             if (Map == null)
             {
-                Map = new RegionMap() { ID = DataBase.Regions.Count > 0 ? DataBase.Regions.Max(r => r.ID) + 1 : 0 };
+                Map = new RegionMap() { ID = Regions.Count > 0 ? Regions.Max(r => r.ID) + 1 : 0 };
                 Modo = ModosManager.NUEVO;
             }
 
@@ -138,7 +144,7 @@ namespace PBSEditor.Dialogs
         {
             int id = (int)numID.Value;
             // An edited region may keep its own ID.
-            if ((Modo != ModosManager.EDITAR || id != Map.ID) && DataBase.FindRegion(id) != null)
+            if ((Modo != ModosManager.EDITAR || id != Map.ID) && Regions.Exists(r => r.ID == id))
             {
                 MessageBox.Show(string.Format("Ya existe una región con ID '{0}'", id));
                 return false;

@@ -186,7 +186,7 @@ namespace PBSEditor.PBSPanels
             foreach (RegionMap region in DataBase.Regions)
             {
                 // The panel edits its own RegionMap objects. DataBase.Regions is only rewritten in
-                // btSave_Click.
+                // UpdateDatabase.
                 AddRegion(new RegionMap(region));
             }
             labelRegiones.Text = string.Format("Regiones ({0})", DataBase.Regions.Count);
@@ -239,12 +239,12 @@ namespace PBSEditor.PBSPanels
         }
 
         /// <summary>
-        /// Keeps DataBase.RegionsEdited, the save and cancel buttons and Modo in step, then
-        /// notifies listeners.
+        /// Keeps DataBase.RegionsEdited, IsEditing, the save and cancel buttons and Modo in step,
+        /// then notifies listeners.
         /// </summary>
         private void SetEdited(bool edited)
         {
-            DataBase.RegionsEdited = edited;
+            DataBase.RegionsEdited = IsEditing = edited;
             btSave.Enabled = btCancel.Enabled = edited;
             Modo = edited ? ModosManager.EDITAR : ModosManager.VER;
 
@@ -252,14 +252,21 @@ namespace PBSEditor.PBSPanels
                 OnChanged(this, EventArgs.Empty);
         }
 
-        private void btSave_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Replaces the whole stored list with the panel's list, keeping its order. MainForm.Save
+        /// calls it before writing, whichever section saves.
+        /// </summary>
+        public void UpdateDatabase()
         {
-            // Replaces the whole stored list with the panel's list, keeping its order.
             DataBase.Regions.Clear();
             foreach (RegionMap region in Regions)
             {
                 DataBase.AddRegion(region);
             }
+        }
+
+        private void btSave_Click(object sender, EventArgs e)
+        {
             MainForm.Instancia.Save();
             Modo = ModosManager.VER;
             SetEdited(false);
@@ -339,7 +346,7 @@ namespace PBSEditor.PBSPanels
 
         private void btNewRegion_Click(object sender, EventArgs e)
         {
-            using (EditorRegionMapForm edit = new EditorRegionMapForm())
+            using (EditorRegionMapForm edit = new EditorRegionMapForm() { Regions = Regions })
             {
                 if (edit.ShowDialog() == DialogResult.OK)
                 {
@@ -353,7 +360,7 @@ namespace PBSEditor.PBSPanels
         {
             if (SelectedRegion != null)
             {
-                using (EditorRegionMapForm edit = new EditorRegionMapForm(SelectedRegion))
+                using (EditorRegionMapForm edit = new EditorRegionMapForm(SelectedRegion) { Regions = Regions })
                 {
                     if (edit.ShowDialog() == DialogResult.OK)
                     {

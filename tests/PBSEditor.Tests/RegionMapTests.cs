@@ -184,6 +184,75 @@ namespace PBSEditor.Tests
         }
 
         [Fact]
+        public void AnUnsavedRegionEditHoldsOtherSectionsAndIsWrittenByTheirSave()
+        {
+            var region = new RegionMap() { ID = 63, Name = "Hoenn", FileName = "mapRegion0.png" };
+            region.AddPoint("1,1,\"Ruta 101\",\"\",,,,");
+            DataBase.AddRegion(region);
+            string refused = null, saved = null;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowRegionsPanel();
+                    var panel = main.RegionsPanel;
+                    SelectRegion(panel, 63);
+                    SelectPoint(panel, "Ruta 101");
+                    UI.Click(panel, "btEditPoint");
+                    UI.Type(panel, "tbPointName", "Ruta Cruzada");
+                    UI.Click(panel, "btSavePoint");
+
+                    main.ShowPokedexPanel();
+                    UI.Answer(DialogResult.OK, t => refused = t);
+                    UI.Click(main.PokedexPanel, "btEdit");
+                    UI.Answer(DialogResult.OK, t => saved = t);
+                    main.Save();
+                }
+            });
+            Assert.Equal("Termina antes la edición de la sección Mapa de región.", refused);
+            Assert.Contains("townmap.txt", saved);
+            Assert.Equal("Ruta Cruzada", ParseRegion(File.ReadAllLines(sample.PBS("townmap")), 63).Points.Single().Name);
+        }
+
+        [Fact]
+        public void TwoNewRegionsBeforeASaveGetDifferentIDs()
+        {
+            var ids = new System.Collections.Generic.List<decimal>();
+            string refused = null;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowRegionsPanel();
+                    var panel = main.RegionsPanel;
+                    foreach (string name in new[] { "Sinnoh", "Teselia" })
+                    {
+                        UI.OnNext<EditorRegionMapForm>(f =>
+                        {
+                            var numID = UI.Find<NumericUpDown>(f, "numID");
+                            ids.Add(numID.Value);
+                            UI.Type(f, "tbNombre", name);
+                            UI.Type(f, "cbImagen", "mapRegion0.png");
+                            if (ids.Count == 2)
+                            {
+                                numID.Value = ids[0];
+                                UI.Answer(DialogResult.OK, t => refused = t);
+                                UI.Click(f, "buttonGuardar");
+                                numID.Value = ids[1];
+                            }
+                            UI.Click(f, "buttonGuardar");
+                        });
+                        UI.Click(panel, "btNewRegion");
+                    }
+                    UI.Answer(DialogResult.Yes);
+                    UI.Click(panel, "btCancel");
+                }
+            });
+            Assert.Equal(ids[0] + 1, ids[1]);
+            Assert.Equal("Ya existe una región con ID '" + ids[0] + "'", refused);
+        }
+
+        [Fact]
         public void TheRegionEditorRefusesATakenIDAndAnEmptyName()
         {
             var messages = new System.Collections.Generic.List<string>();
