@@ -904,8 +904,8 @@ namespace PBSEditor.PBSPanels
 				this.SelectedZone = encounterZone;
 				EncounterType encounterType = DataBase.GetEncounterType(encounterZone.Method);
 				// Shows max(chance slots, stored Pokémon) rows. Surplus stored Pokémon get chance
-				// 0. Missing slots get a blank EncounterPokemon placeholder, which is put only on
-				// the row's Tag and not into the zone.
+				// 0. Missing slots get a blank EncounterPokemon, added to the zone at the row's
+				// index so what is set in the row is saved; ToPBS still leaves blank slots out.
 				for (int i = 0; i < encounterType.Chances.Count || i < encounterZone.Pokemon.Count; i++)
 				{
 					int num3 = 0;
@@ -923,6 +923,7 @@ namespace PBSEditor.PBSPanels
 					else
 					{
 						ep = new EncounterPokemon();
+						encounterZone.Pokemon.Add(ep);
 					}
 					int num4 = this.regillaPokes.Rows.Add();
 					this.SetPokeValues(num4, ep, num3, 1);

@@ -282,6 +282,41 @@ namespace PBSEditor.Tests
         }
 
         [Fact]
+        public void TheMapsTabSavesASpeciesSetInAnEmptySlotOfALoadedZone()
+        {
+            List<string> saved = null, loaded = null;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowEncountersPanel();
+                    var maps = main.EncountersPanel.MapasPanel;
+                    Choose(maps, "regillaMapas", "colMapID", id => id.ToString() == "2");
+                    // The sample's Water zone of Ruta 1 fills 3 of its 5 slots; row 4 is empty.
+                    Choose(maps, "regillaZonas", "colZone", m => (string)m == "Water");
+                    ChooseSlot(maps, 3, "colPokeName");
+                    UI.OnNext<PBSListPopup>(p =>
+                    {
+                        Choose(p, "regilla", "colName", n => (string)n == "Squirtle");
+                        UI.Click(p, "buttonAceptar");
+                    });
+                    UI.Click(maps, "btEditPokes");
+                    foreach (var column in new[] { "colPokeLevelMin", "colPokeLevelMax" })
+                    {
+                        ChooseSlot(maps, 3, column);
+                        UI.OnNext<NumericEditPopup>(p => { UI.Type(p, "ibNumero", "20"); UI.Click(p, "buttonAceptar"); });
+                        UI.Click(maps, "btEditPokes");
+                    }
+                    Save(main);
+                    saved = SavedBlock("002 # Ruta 1");
+                    loaded = LoadedAgain(2);
+                }
+            });
+            Assert.Equal(new[] { "Water", "SQUIRTLE,5,10", "SQUIRTLE,10,10", "SQUIRTLE,15,15", "SQUIRTLE,20,20" }, saved.SkipWhile(l => l != "Water"));
+            Assert.Equal(saved, loaded.Skip(1));
+        }
+
+        [Fact]
         public void TheSpeciesTabListsTheMapsOfASpeciesAndJumpsToIt()
         {
             List<string> mapsOf = null, zones = null;
