@@ -155,8 +155,14 @@ namespace PBSEditor.PBSPanels
                 if(old != null)
                 using (EditorTrainerForm dlg = new EditorTrainerForm(old, false))
                 {
+                    string oldType = old.TrainerType;
                     if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
+                        // The type may have changed, so the trainer is filed again under its new
+                        // type only.
+                        DataBase.GetTrainers(oldType).Remove(old);
+                        DataBase.AddTrainer(old);
+
                         string type = old.TrainerType;
                         var o = DataBase.GetTrainerType(old.TrainerType);
                         if (o != null)

@@ -338,5 +338,31 @@ namespace PBSEditor.Tests
             sample.AssertHoldsSample("trainertypes");
             sample.AssertHoldsSample("trainers");
         }
+
+        [Fact]
+        public void ATrainerMovedToAnotherTypeStaysWhenItsOldTypeIsDeleted()
+        {
+            var before = AddOwnType("BEFORE");
+            AddOwnType("AFTER");
+            var moved = AddOwnTrainer("BEFORE", "Mudada");
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    UI.Click(main, "btEntrenadores");
+                    UI.Click(main.TrainersPanel, "btTabTrainers");
+                    SelectRow(main.TrainersPanel.TrainersPanel, t => t == moved);
+                    UI.OnNext<EditorTrainerForm>(f => { Choose(f, "cbTrainerType", "AFTER"); UI.Click(f, "buttonGuardar"); });
+                    UI.Click(main.TrainersPanel, "btEdit");
+
+                    UI.Click(main.TrainersPanel, "btTabTypes");
+                    SelectRow(main.TrainersPanel.TypesPanel, t => t == before);
+                    UI.Answer(DialogResult.Yes);
+                    UI.Click(main.TrainersPanel, "btDelete");
+                    Save(main);
+                }
+            });
+            AssertSavedTrainer("AFTER", "Mudada,0", "1", "RATTATA,3");
+        }
     }
 }
