@@ -18,8 +18,9 @@ namespace PBSEditor.PBSPanels
 
         MetaHome Home = new MetaHome();
         /// <summary>
-        /// The NUEVO mode locks Home, the player buttons and the select and clear audio columns,
-        /// and hides the map button. The play column (panelAudio3) is enabled in both modes.
+        /// The VER mode locks Home, the player buttons and the select and clear audio columns,
+        /// and hides the map button, as MetadataMapsPanel locks its fields. The play column
+        /// (panelAudio3) is enabled in both modes.
         /// </summary>
         public ModosManager Modo
         {
@@ -27,7 +28,7 @@ namespace PBSEditor.PBSPanels
             set
             {
                 _modo = value;
-                if (_modo == ModosManager.NUEVO)
+                if (_modo == ModosManager.VER)
                 {
                     this.gbHome.Enabled = this.btHomeMap.Visible = this.panelAudio1.Enabled = this.panelAudio2.Enabled = this.panelAudio4.Enabled = this.panelAudio5.Enabled = this.panelButtons.Enabled = false;
                 }
@@ -401,6 +402,7 @@ namespace PBSEditor.PBSPanels
                     {
                         this.Home.RegionID = f.SelectedMap.ID;
                         LoadHomeData();
+                        SetEdited(true);
                     }
                 }
             }

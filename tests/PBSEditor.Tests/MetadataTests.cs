@@ -243,6 +243,50 @@ namespace PBSEditor.Tests
         }
 
         [Fact]
+        public void AHomeMapPickedAloneIsSaved()
+        {
+            var before = new PMetadata(DataBase.Metadata);
+            try
+            {
+                UI.Run(() =>
+                {
+                    using (var main = UI.ShowMain())
+                    {
+                        var section = OpenSection(main, "btTabBase");
+                        ChooseMap(4);
+                        UI.Click(section.BasePanel, "btHomeMap");
+                        Save(section);
+                    }
+                });
+                Assert.Contains("Home=4,5,7,2", File.ReadAllLines(sample.PBS("metadata")));
+            }
+            finally
+            {
+                Restore(before);
+            }
+        }
+
+        [Fact]
+        public void TheBaseTabIsLockedUntilEditar()
+        {
+            var locked = new List<bool>();
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowMetadataPanel();
+                    UI.Click(main.MetadataPanel, "btTabBase");
+                    var home = UI.Find<GroupBox>(main.MetadataPanel.BasePanel, "gbHome");
+                    locked.Add(!home.Enabled);
+                    UI.Click(UI.Find<Panel>(main.MetadataPanel, "panelMenu"), "btEdit");
+                    locked.Add(!home.Enabled);
+                    UI.Click(main.MetadataPanel, "btCancel");
+                }
+            });
+            Assert.Equal(new[] { true, false }, locked);
+        }
+
+        [Fact]
         public void TheMapsPanelSavesAMapsWeatherBattlebackAndHealingSpot()
         {
             var before = new PMetadata(DataBase.Metadata);
