@@ -64,6 +64,14 @@ namespace PBSEditor.Controls
 					Pokemon poke = DataBase.GetPokemon(ezone.Pokemon[i].Key);
 					combo.SelectedItem = poke;
 				}
+				combo.Height = 32;
+				panelPokemon.Controls.Add(combo);
+				combo.Dock=DockStyle.Top;
+				combo.BringToFront();
+				Panel pp = GetSeparator();
+				panelPokemon.Controls.Add(pp);
+				pp.Dock=DockStyle.Top;
+				pp.BringToFront();
 			}
 		}
 
