@@ -76,11 +76,11 @@ namespace PBSEditor.Controls
             }
             else
             {
-                if(PokemonKey != null)
+                if(poke != null)
                 {
                     ThePoke = new Pokemon(poke);
+                    this.PokemonKey = poke.Key;
                 }
-                this.PokemonKey = poke.Key;
             }
             this.PokeEvos.Clear();
             if (poke != null)
@@ -127,6 +127,7 @@ namespace PBSEditor.Controls
 
             // Hidden while rebuilding so a half-built tree is never drawn. The new tree is
             // attached only at the end, after all widths are final.
+            foreach (Control oldControl in panelContenedor.Controls.Cast<Control>().ToList()) { oldControl.Dispose(); }
             panelContenedor.Controls.Clear();
             panelContenedor.Visible = false;
             this.ListEvoModeControls.Clear();
@@ -146,7 +147,7 @@ namespace PBSEditor.Controls
                 }
             }
             else { ppreevo = ThePoke; }
-            if (ppreevo == null) { return; }
+            if (ppreevo == null || ThePoke == null) { return; }
 
             int MaxY = 0;
             
@@ -295,8 +296,8 @@ namespace PBSEditor.Controls
                         nextPokePanel.Width += evonextpanel.Width;
                         if (nextPokePanel.Height < evonextpanel.Height) { nextPokePanel.Height = evonextpanel.Height; }
 
-                        container.Width += nextPokePanel.Width;
-                        if (container.Height < nextPokePanel.Height) { container.Height = nextPokePanel.Height; }
+                        if (container.Width < nextPokePanel.Width) { container.Width = nextPokePanel.Width; }
+                        if (container.Height < litscount + nextPokePanel.Height) { container.Height = litscount + nextPokePanel.Height; }
 
                         this.DicEvoModeNext[psc] = evonextpanel;
                     }
