@@ -18,6 +18,10 @@ namespace PBSEditor.Controls
             {
                 this.Value = value;
             }
+            else
+            {
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
         /// <summary>
         /// An empty or unparsable Text reads as DefaultValue rather than zero.
