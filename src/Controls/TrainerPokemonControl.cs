@@ -318,6 +318,7 @@ namespace PBSEditor.Controls
             if (TPoke == null) return;
 
             Pokemon p = DataBase.GetPokemon(TPoke.Key);
+            if (p == null) return;
 
             e.Text = "Habilidad para " + p.Name;
             for (int i = 0; i < p.Abilities.Count; i++)
@@ -367,6 +368,7 @@ namespace PBSEditor.Controls
             {
                 e.Items.Add(new PBSPopupItem(null, ""));
                 Pokemon p = DataBase.GetPokemon(TPoke.Key);
+                if (p == null) return;
 
                 e.Text = String.Format("Movimiento para {0} Nv. {1}", p.Name, TPoke.Level);
 
@@ -391,31 +393,31 @@ namespace PBSEditor.Controls
 
         private void cbMove1_SelectedItemChanged(object sender, EventArgs e)
         {
-            if (TPoke != null && !Loading && cbMove1.SelectedItem != null)
-                TPoke.Move1 = cbMove1.SelectedItem.Key;
+            if (TPoke != null && !Loading)
+                TPoke.Move1 = cbMove1.SelectedItem?.Key ?? "";
         }
 
         private void cbMove2_SelectedItemChanged(object sender, EventArgs e)
         {
-            if (TPoke != null && !Loading && cbMove2.SelectedItem != null)
-                TPoke.Move2 = cbMove2.SelectedItem.Key;
+            if (TPoke != null && !Loading)
+                TPoke.Move2 = cbMove2.SelectedItem?.Key ?? "";
         }
 
         private void cbMove3_SelectedItemChanged(object sender, EventArgs e)
         {
-            if (TPoke != null && !Loading && cbMove3.SelectedItem != null)
-                TPoke.Move3 = cbMove3.SelectedItem.Key;
+            if (TPoke != null && !Loading)
+                TPoke.Move3 = cbMove3.SelectedItem?.Key ?? "";
         }
 
         private void cbMove4_SelectedItemChanged(object sender, EventArgs e)
         {
-            if (TPoke != null && !Loading && cbMove4.SelectedItem != null)
-                TPoke.Move4 = cbMove4.SelectedItem.Key;
+            if (TPoke != null && !Loading)
+                TPoke.Move4 = cbMove4.SelectedItem?.Key ?? "";
         }
 
         private void cbItem_OpeningPopup(PBSComboControl combo, OpenPopupEventArgs e)
         {
-            if (TPoke != null)
+            if (TPoke != null && DataBase.GetPokemon(TPoke.Key) != null)
             {
                 Pokemon p = DataBase.GetPokemon(TPoke.Key);
                 e.Text = "Objeto para " + p.Name;
@@ -504,7 +506,7 @@ namespace PBSEditor.Controls
 
         private void cbBall_OpeningPopup(PBSComboControl combo, OpenPopupEventArgs e)
         {
-            if (TPoke != null)
+            if (TPoke != null && DataBase.GetPokemon(TPoke.Key) != null)
             {
                 Pokemon p = DataBase.GetPokemon(TPoke.Key);
                 e.Text = "Poké Ball para " + p.Name;
