@@ -197,11 +197,11 @@ namespace PBSEditor.Dialogs
                 if (Wmap.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                     tbMap.Text = Wmap.SelectedMap.Name;
                     if (Wmap.SelectedMap != null) {
-                        Encounter = new EncounterMap() {
-                            Map = Wmap.SelectedMap,
-                            MapID = Wmap.SelectedMap.ID,
-                            MapName = Wmap.SelectedMap.Name
-                        };
+                        if (Encounter == null)
+                            Encounter = new EncounterMap();
+                        Encounter.Map = Wmap.SelectedMap;
+                        Encounter.MapID = Wmap.SelectedMap.ID;
+                        Encounter.MapName = Wmap.SelectedMap.Name;
                     }
 
                     return DialogResult.OK;
@@ -228,6 +228,8 @@ namespace PBSEditor.Dialogs
         private DialogResult NewZone() {
             // Method names already used in this encounter are passed to the dialog as the names to
             // exclude.
+            if (Encounter == null)
+                return System.Windows.Forms.DialogResult.Cancel;
             List<string> exceptZones = Encounter.Zones.Methods();
             using (SelectEncountersZoneNameDialog EncounterZoneDialog = new SelectEncountersZoneNameDialog("Nueva zona", "", exceptZones)) {
                 if (Modo == ModosManager.NUEVO) {
@@ -370,6 +372,11 @@ namespace PBSEditor.Dialogs
         /// <summary> Cierra el dialogo </summary>
         private void buttonGuardar_Click(object sender, EventArgs e) {
             // The caller reads Encounter after an OK result.
+            if (Encounter != null) {
+                Encounter.GrassDensity = ibGrass.Value;
+                Encounter.CaveDensity = ibCave.Value;
+                Encounter.SurfDensity = ibSurf.Value;
+            }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
