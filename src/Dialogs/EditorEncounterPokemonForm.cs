@@ -308,8 +308,7 @@ namespace PBSEditor.Dialogs
             foreach (DataGridViewRow row in regillaR.SelectedRows)
             {
                 EncounterPokemon ep = (EncounterPokemon)row.Tag;
-                // Both the row's EncounterPokemon and the cell are set, because OK reads the Tag,
-                // not the cells.
+                // Both the row's EncounterPokemon and the cell are set, so the two stay in step.
                 row.Cells[colPokeLevelMin.Index].Value = ep.Level = lvlMin;
                 row.Cells[colPokeLevelMax.Index].Value = ep.LevelHigh = lvlMax;
             }
@@ -378,9 +377,13 @@ namespace PBSEditor.Dialogs
         private void btOK_Click(object sender, EventArgs e)
         {
             //Pasar los cambios a la zona
+            regillaR.EndEdit();
             Zone.Pokemon.Clear();
             foreach (DataGridViewRow row in regillaR.Rows) {
                 EncounterPokemon ep = (EncounterPokemon)row.Tag;
+                int lvl;
+                if (int.TryParse(Convert.ToString(row.Cells[colPokeLevelMin.Index].Value), out lvl)) ep.Level = lvl;
+                if (int.TryParse(Convert.ToString(row.Cells[colPokeLevelMax.Index].Value), out lvl)) ep.LevelHigh = lvl;
                 Zone.Pokemon.Add(new EncounterPokemon(ep));
             }
 
