@@ -748,7 +748,7 @@ namespace PBSEditor.PBSPanels
             this.Controls.Add(this.panelRight);
             this.Name = "EncountersPokemonPanel";
             this.Size = new System.Drawing.Size(818, 480);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbBuscar_KeyUp);
+            this.tbBuscar.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbBuscar_KeyUp);
             this.panelRight.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.regillaPokes)).EndInit();
             this.panelBuscar.ResumeLayout(false);
