@@ -187,6 +187,7 @@ namespace PBSEditor.PBSPanels
 			DicMovesOriginal = null;
 			DicPokemonOriginal = null;
 			// Carga datos
+			regillaMoves.Rows.Clear();
 			DicMovePokemon.Clear();
 			DicPokemonMove.Clear();
 			foreach (Movement m in DataBase.Moves)
