@@ -205,7 +205,7 @@ namespace PBSEditor.PBSPanels
         }
 
         /// <summary>
-        /// Handled on the panel's KeyUp. F3 keeps _lastFiltered, so it moves on to the next match.
+        /// Handled on the search box's KeyUp. F3 keeps _lastFiltered, so it moves on to the next match.
         /// </summary>
         private void textBoxBuscar_KeyUp(object sender, KeyEventArgs e)
         {
@@ -831,7 +831,7 @@ namespace PBSEditor.PBSPanels
             this.Name = "MovimientosListPanel";
             this.Size = new Size(949, 435);
             this.Load += new EventHandler(this.MovimientosListPanel_Load);
-            this.KeyUp += new KeyEventHandler(this.textBoxBuscar_KeyUp);
+            this.tbBuscar.KeyUp += new KeyEventHandler(this.textBoxBuscar_KeyUp);
             ((ISupportInitialize)this.regilla).EndInit();
             this.panelBuscador.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
