@@ -33,12 +33,17 @@ namespace PBSEditor.PBSPanels
 					btSearchWIR.Visible = btDelWIR.Visible
 					= numBaseEXP.Visible = numBattlerPlayerY.Visible
 					= numBattlerEnemyY.Visible = numBatlerAltitude.Visible = false;
+
+					tbBaseEXP.Visible = tbBattlerPlayerY.Visible
+					= tbBattlerEnemyY.Visible = tbBatlerAltitude.Visible = true;
 				}
 				else
 				{
 					btSearchWIC.Visible = btDelWIC.Visible
 					= btSearchWIU.Visible = btDelWIU.Visible
-					= btSearchWIR.Visible = btDelWIR.Visible = true;
+					= btSearchWIR.Visible = btDelWIR.Visible
+					= numBaseEXP.Visible = numBattlerPlayerY.Visible
+					= numBattlerEnemyY.Visible = numBatlerAltitude.Visible = true;
 
 					tbBaseEXP.Visible = tbBattlerPlayerY.Visible
 					= tbBattlerEnemyY.Visible = tbBatlerAltitude.Visible = false;
