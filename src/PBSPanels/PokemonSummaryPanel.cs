@@ -151,7 +151,8 @@ namespace PBSEditor.PBSPanels
 
         public bool EvaluateData(bool showErrors = true)
         {
-            // ID and key uniqueness are only enforced outside EDITAR mode.
+            // ID uniqueness is only enforced outside EDITAR mode. In EDITAR the key may only match
+            // the entry being edited.
             if (DataBase.GetPokemon((int)tbID.Value) != null && this._modo != ModosManager.EDITAR)
             {
                 if (showErrors) MessageBox.Show(string.Format("Ya existe un Pokémon con el ID '{0}'.", tbID.Value), "Error");
@@ -179,7 +180,8 @@ namespace PBSEditor.PBSPanels
                 else
                     return false;
             }
-            if (DataBase.GetPokemon(tbClave.Text) != null && this._modo != ModosManager.EDITAR)
+            if (DataBase.GetPokemon(tbClave.Text) != null &&
+                (this._modo != ModosManager.EDITAR || DataBase.GetPokemon(tbClave.Text) != this.ThePoke))
             {
                 if (showErrors) MessageBox.Show("Ya existe un Pokémon con la Clave '" + tbClave.Text + "'.", "Error");
                 return false;
