@@ -323,7 +323,7 @@ namespace PBSEditor.PBSPanels
 			this.Name = "AbilitiesListPanel";
 			this.Size = new System.Drawing.Size(619, 405);
 			this.Load += new System.EventHandler(this.AbilitiesListPanel_Load);
-			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
+			this.textBoxBuscar.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
 			this.panelBuscador.ResumeLayout(false);
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();

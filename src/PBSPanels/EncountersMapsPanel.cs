@@ -2355,7 +2355,7 @@ namespace PBSEditor.PBSPanels
 			base.DoubleBuffered = true;
 			base.Name = "EncountersMapsPanel";
 			base.Size = new Size(818, 444);
-			base.KeyUp += new KeyEventHandler(this.tbBuscar_KeyUp);
+			this.tbBuscar.KeyUp += new KeyEventHandler(this.tbBuscar_KeyUp);
 			this.panelLeft.ResumeLayout(false);
 			((ISupportInitialize)this.regillaMapas).EndInit();
 			this.panelMenuMaps.ResumeLayout(false);

@@ -410,7 +410,7 @@ namespace PBSEditor.PBSPanels {
             this.Name = "ItemsListPanel";
             this.Size = new System.Drawing.Size(748, 428);
             this.Load += new System.EventHandler(this.ItemsListPanel_Load);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
+            this.tbBuscar.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.regilla)).EndInit();
             this.panelBuscador.ResumeLayout(false);
             this.panel1.ResumeLayout(false);

@@ -2443,7 +2443,7 @@ namespace PBSEditor.PBSPanels
             this.DoubleBuffered = true;
             this.Name = "MetadataMapsPanel";
             this.Size = new System.Drawing.Size(826, 691);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
+            this.tbBuscar.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.regillaMapas)).EndInit();
             this.panelDatos.ResumeLayout(false);
             this.panelContainer.ResumeLayout(false);

@@ -381,7 +381,7 @@ namespace PBSEditor.PBSPanels
             this.Name = "PokemonListPanel";
             this.Size = new System.Drawing.Size(818, 543);
             this.Load += new System.EventHandler(this.PokemonListPanel_Load);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
+            this.tbBuscar.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxBuscar_KeyUp);
             this.panelBuscador.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();

@@ -615,7 +615,7 @@ namespace PBSEditor.PBSPanels
             this.DoubleBuffered = true;
             this.Name = "TiposListPanel";
             this.Size = new Size(608, 408);
-            this.KeyUp += new KeyEventHandler(this.textBoxBuscar_KeyUp);
+            this.tbBuscar.KeyUp += new KeyEventHandler(this.textBoxBuscar_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.regilla)).EndInit();
             this.panelBuscador.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
