@@ -166,9 +166,8 @@ namespace PBSEditor.Dialogs
             if (tbClave.Text == "")
                 return MsgErrorCampoVacío(labelClave.Text);
 
-            // Skipped when editing, so saving an entry under its current key is not rejected as a
-            // duplicate.
-            if (Modo != ModosManager.EDITAR && DataBase.GetAbility(tbClave.Text) != null)
+            // When editing, only the entry's own key is not taken as a duplicate.
+            if (DataBase.GetAbility(tbClave.Text) != null && (Modo != ModosManager.EDITAR || DataBase.GetAbility(tbClave.Text) != Habilidad))
             {
                 MessageBox.Show(String.Format("Ya existe una habilidad con clave '{0}'", tbClave.Text));
                 return false;

@@ -154,9 +154,8 @@ namespace PBSEditor.Dialogs
             if (tbClave.Text == "")
                 return MsgErrorCampoVacío(labelClave.Text);
 
-            // Skipped when editing, so saving an item under its current key is not rejected as a
-            // duplicate.
-            if (Modo != ModosManager.EDITAR && DataBase.GetItem(tbClave.Text) != null)
+            // When editing, only the entry's own key is not taken as a duplicate.
+            if (DataBase.GetItem(tbClave.Text) != null && (Modo != ModosManager.EDITAR || DataBase.GetItem(tbClave.Text) != Item))
             {
                 MessageBox.Show(string.Format("Ya existe un objeto con clave '{0}'", tbClave.Text));
                 return false;

@@ -198,9 +198,8 @@ namespace PBSEditor.Dialogs
             if (tbClave.Text == "")
                 return MsgErrorCampoVacío(labelClave.Text);
 
-            // Skipped when editing, so saving a move under its current key is not rejected as a
-            // duplicate.
-            if (Modo != ModosManager.EDITAR && DataBase.GetMove(tbClave.Text) != null)
+            // When editing, only the entry's own key is not taken as a duplicate.
+            if (DataBase.GetMove(tbClave.Text) != null && (Modo != ModosManager.EDITAR || DataBase.GetMove(tbClave.Text) != Movimiento))
             {
                 MessageBox.Show(String.Format("Ya existe un movimiento con clave '{0}'", tbClave.Text));
                 return false;

@@ -202,9 +202,8 @@ namespace PBSEditor.Dialogs
             if (tbClave.Text == "")
                 return MsgErrorCampoVacío(labelClave.Text);
 
-            // Skipped when editing, so saving a type under its current key is not rejected as a
-            // duplicate.
-            if (Modo != ModosManager.EDITAR && DataBase.GetPBSType(tbClave.Text) != null)
+            // When editing, only the entry's own key is not taken as a duplicate.
+            if (DataBase.GetPBSType(tbClave.Text) != null && (Modo != ModosManager.EDITAR || DataBase.GetPBSType(tbClave.Text) != Tipo))
             {
                 MessageBox.Show(String.Format("Ya existe un tipo con clave '{0}'", tbClave.Text));
                 return false;
