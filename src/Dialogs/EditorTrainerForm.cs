@@ -220,11 +220,12 @@ namespace PBSEditor.Dialogs
             {
                 // When the icon isn't loaded yet, the button's Image is registered to be filled
                 // once it is.
-                DataBase.AddPendingImageToControl(DataBase.DicPokeIcons, poke.Key, btpoke, "Image");
+                DataBase.AddPendingImageToControl(DataBase.DicPokeIcons, tp.Key, btpoke, "Image");
             }
 
-            // The caption shows name and level, e.g. level 25 gives "Name [25]".
-            btpoke.Text = string.Format("{0} [{1}]", poke.Name, tp.Level);
+            // The caption shows name and level, e.g. level 25 gives "Name [25]"; an unknown species
+            // shows its key after "?? ", as an unknown item does.
+            btpoke.Text = string.Format("{0} [{1}]", poke != null ? poke.Name : "?? " + tp.Key, tp.Level);
 
             btpoke.Tag = tp;
         }
