@@ -1,8 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PBSEditor.Dialogs;
+using PBSEditor.PBSClases;
 using Xunit;
 
 namespace PBSEditor.Tests
@@ -31,6 +35,51 @@ namespace PBSEditor.Tests
                     Assert.True(main.AbilitiesPanel.Visible);
                 }
             });
+        }
+
+        /// <summary>
+        /// F3 in a section's search box goes on from the row the search found: to the next match,
+        /// or with none the box turns coral.
+        /// </summary>
+        [Fact]
+        public void F3InASearchBoxLooksForTheNextMatch()
+        {
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    foreach (var (button, section, tab, box, text) in new (string, Func<Control>, string, string, string)[] {
+                        ("btHabilidades", () => main.AbilitiesPanel, null, "textBoxBuscar", "hedor"),
+                        ("btTipos", () => main.TypesPanel, null, "tbBuscar", "fuego"),
+                        ("btMovimientos", () => main.MovementsPanel, null, "tbBuscar", "ascuas"),
+                        ("btObjetos", () => main.ItemsPanel, null, "tbBuscar", "aranja"),
+                        ("btPokemon", () => main.PokemonPanel, null, "tbBuscar", "ivysaur"),
+                        ("btEncuentros", () => main.EncountersPanel, "btTabMaps", "tbBuscar", "ruta"),
+                        ("btEncuentros", () => main.EncountersPanel, "btTabPokeInfo", "tbBuscar", "squirtle"),
+                        ("btMetadatos", () => main.MetadataPanel, "btTabMaps", "tbBuscar", "ruta") })
+                    {
+                        UI.Click(main, button);
+                        var panel = section();
+                        if (tab != null) UI.Click(panel, tab);
+                        var search = panel.Controls.Find(box, true).Cast<TextBox>().Single(t => t.Visible);
+                        search.Text = text;
+                        Assert.NotEqual(Color.LightCoral, search.BackColor);
+                        string found = Selected(panel);
+                        UI.Key(search, Keys.F3);
+                        Assert.True(search.BackColor == Color.LightCoral || Selected(panel) != found, button + " " + tab);
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// The selected rows of the panel's visible grids.
+        /// </summary>
+        private static string Selected(Control panel)
+        {
+            if (panel is DataGridView grid)
+                return grid.Visible ? string.Join(",", grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)) : "";
+            return string.Join(";", panel.Controls.Cast<Control>().Select(Selected));
         }
 
         [Fact]
@@ -124,6 +173,39 @@ namespace PBSEditor.Tests
             });
             Assert.Equal("El campo 'Nombre:' no puede estar vacío.", message);
             Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        /// <summary>
+        /// Editing an ability, type, move or item, the key of another entry is refused.
+        /// </summary>
+        [Fact]
+        public void TheEditorsRefuseTheKeyOfAnotherEntry()
+        {
+            var messages = new List<string>();
+            UI.Run(() =>
+            {
+                foreach (var (editor, key) in new (Func<Form>, string)[] {
+                    (() => new EditorAbitityForm(DataBase.GetAbility("BLAZE")), "TORRENT"),
+                    (() => new TipoForm(DataBase.GetPBSType("WATER")), "FIRE"),
+                    (() => new EditorMoveForm(DataBase.GetMove("EMBER")), "TACKLE"),
+                    (() => new EditorItemForm(DataBase.GetItem("POTION")), "POKEBALL") })
+                {
+                    using (var dlg = editor())
+                    {
+                        UI.OnNext<Form>(f =>
+                        {
+                            UI.Type(f, "tbClave", key);
+                            UI.Answer(DialogResult.OK, messages.Add);
+                            UI.Click(f, "buttonGuardar");
+                            UI.Click(f, "buttonCancelar");
+                        });
+                        dlg.ShowDialog();
+                    }
+                }
+            });
+            Assert.Equal(new[] { "Ya existe una habilidad con clave 'TORRENT'", "Ya existe un tipo con clave 'FIRE'",
+                "Ya existe un movimiento con clave 'TACKLE'", "Ya existe un objeto con clave 'POKEBALL'" }, messages);
+            Assert.Equal(new[] { "BLAZE", "WATER", "EMBER", "POTION" }, new PBSBase[] { DataBase.GetAbility("BLAZE"), DataBase.GetPBSType("WATER"), DataBase.GetMove("EMBER"), DataBase.GetItem("POTION") }.Select(e => e.Key));
         }
 
         [Fact]

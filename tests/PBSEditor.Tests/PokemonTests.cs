@@ -239,8 +239,9 @@ namespace PBSEditor.Tests
         [Fact]
         public void TheEditorRefusesAnEmptyOrRepeatedKey()
         {
-            string empty = null, repeated = null;
+            string empty = null, repeated = null, taken = null;
             DialogResult result = DialogResult.None;
+            var ivysaur = DataBase.GetPokemon("IVYSAUR");
             UI.Run(() =>
             {
                 UI.OnNext<EditorPokemonForm>(f =>
@@ -255,10 +256,22 @@ namespace PBSEditor.Tests
                 });
                 using (var dlg = new EditorPokemonForm())
                     result = dlg.ShowDialog();
+                // An edited species may keep its own key, but not take another's.
+                UI.OnNext<EditorPokemonForm>(f =>
+                {
+                    UI.Type(f, "tbClave", "BULBASAUR");
+                    UI.Answer(DialogResult.Yes, q => UI.Answer(DialogResult.OK, t => taken = t));
+                    UI.Click(f, "buttonGuardar");
+                    UI.Click(f, "buttonCancelar");
+                });
+                using (var dlg = new EditorPokemonForm(ivysaur))
+                    dlg.ShowDialog();
             });
             Assert.Equal("La Clave del Pokémon no puede estar vacía.", empty);
             Assert.Equal("Ya existe un Pokémon con la Clave 'BULBASAUR'.", repeated);
             Assert.Equal(DialogResult.Cancel, result);
+            Assert.Equal(repeated, taken);
+            Assert.Equal("IVYSAUR", ivysaur.Key);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -235,6 +236,38 @@ namespace PBSEditor.Tests
             sample.AssertHoldsSample("trainers");
         }
 
+        /// <summary>
+        /// A team member whose species is no longer in the Pokémon section still opens its ability,
+        /// move, item and ball lists in the trainer editor.
+        /// </summary>
+        [Fact]
+        public void ATeamMemberOfARemovedSpeciesOpensItsLists()
+        {
+            var lucas = AddOwnTrainer(AddOwnType("RUINMANIAC").Key, "Lucas");
+            lucas.Pokemon[0].Key = "KABUTO";
+            var opened = new List<string>();
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    UI.Click(main, "btEntrenadores");
+                    UI.Click(main.TrainersPanel, "btTabTrainers");
+                    SelectRow(main.TrainersPanel.TrainersPanel, t => t == lucas);
+                    UI.OnNext<EditorTrainerForm>(f =>
+                    {
+                        foreach (var combo in new[] { "cbAbility", "cbMove1", "cbItem", "cbBall" })
+                        {
+                            UI.OnNext<PBSListPopup>(p => { opened.Add(combo); UI.Click(p, "buttonX"); });
+                            UI.Click(UI.Find<PBSComboControl>(f, combo), "btDropDown");
+                        }
+                        UI.Click(f, "buttonCancelar");
+                    });
+                    UI.Click(main.TrainersPanel, "btEdit");
+                }
+            });
+            Assert.Equal(new[] { "cbAbility", "cbMove1", "cbItem", "cbBall" }, opened);
+        }
+
         [Fact]
         public void TheTrainerEditorRefusesATrainerWithoutTypeNameOrPokemon()
         {
@@ -269,6 +302,7 @@ namespace PBSEditor.Tests
         {
             var hiker = AddOwnType("HIKER");
             var pedro = AddOwnTrainer("HIKER", "Pedro");
+            pedro.Pokemon[0].Move1 = "TACKLE";
             UI.Run(() =>
             {
                 using (var main = UI.ShowMain())
@@ -282,7 +316,7 @@ namespace PBSEditor.Tests
 
                     UI.Click(main.TrainersPanel, "btTabTrainers");
                     SelectRow(main.TrainersPanel.TrainersPanel, t => t == pedro);
-                    UI.OnNext<EditorTrainerForm>(f => { UI.Find<IntegerBox>(f, "tbLevel").Value = 30; UI.Click(f, "buttonGuardar"); });
+                    UI.OnNext<EditorTrainerForm>(f => { UI.Find<IntegerBox>(f, "tbLevel").Value = 30; Choose(f, "cbMove1", null); UI.Click(f, "buttonGuardar"); });
                     UI.Click(main.TrainersPanel, "btEdit");
                     UI.OnNext<EditorTrainerForm>(f => { UI.Type(f, "tbName", "Pablo"); UI.Click(f, "buttonGuardar"); });
                     UI.Click(main.TrainersPanel, "btCopy");

@@ -98,5 +98,16 @@ namespace PBSEditor.Tests
         {
             Find<Control>(root, name).Text = text;
         }
+
+        /// <summary>
+        /// Presses and releases the key in the control, as the system hands a key to the control
+        /// that has the focus.
+        /// </summary>
+        public static void Key(Control control, Keys key)
+        {
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (int msg in new[] { 0x0100, 0x0101 })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)key, IntPtr.Zero) });
+        }
     }
 }
