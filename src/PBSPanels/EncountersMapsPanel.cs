@@ -245,24 +245,24 @@ namespace PBSEditor.PBSPanels
 
 		public object[] GetRowData(EncounterMap e)
 		{
-			string text = "";
-			string text2 = "??";
-			string text3 = "??";
+			string region = "";
+			string x = "??";
+			string y = "??";
 			if (e.Map != null && e.Map.MapPosition != null)
 			{
-				text = e.Map.MapPosition.RegionID.ToString();
-				text2 = e.Map.MapPosition.X.ToString();
-				text3 = e.Map.MapPosition.Y.ToString();
+				region = e.Map.MapPosition.RegionID.ToString();
+				x = e.Map.MapPosition.X.ToString();
+				y = e.Map.MapPosition.Y.ToString();
 			}
 			// Order must match the grid columns: region, ID, name, X, Y. Maps without a position
 			// show an empty region and "??" coordinates.
 			return new object[]
 			{
-				text,
+				region,
 				e.MapID,
 				e.MapName,
-				text2,
-				text3
+				x,
+				y
 			};
 		}
 
@@ -282,22 +282,22 @@ namespace PBSEditor.PBSPanels
 		{
             MetaMap metaMapBase = (e == null) ? null : e.Map;
 
-            List<MetaMap> list = new List<MetaMap>();
-			foreach (EncounterMap current in DataBase.EncounterMaps)
+            List<MetaMap> withEncounters = new List<MetaMap>();
+			foreach (EncounterMap encounter in DataBase.EncounterMaps)
 			{
-				list.Add(current.Map);
+				withEncounters.Add(encounter.Map);
 			}
 			// Offers only metadata maps that have no encounters yet. The map being edited is
 			// excluded too, but it is passed as the dialog's initial choice.
-			List<MetaMap> list2 = new List<MetaMap>();
-			foreach (MetaMap current2 in DataBase.Metadata.Maps)
+			List<MetaMap> offered = new List<MetaMap>();
+			foreach (MetaMap map in DataBase.Metadata.Maps)
 			{
-				if (list.FindMap(current2.ID) == null)
+				if (withEncounters.FindMap(map.ID) == null)
 				{
-					list2.Add(current2);
+					offered.Add(map);
 				}
 			}
-            using (SelectMetaMapDialog selectMetaMapDialog = new SelectMetaMapDialog("Encuentros Salvajes", list2, metaMapBase))
+            using (SelectMetaMapDialog selectMetaMapDialog = new SelectMetaMapDialog("Encuentros Salvajes", offered, metaMapBase))
 			{
 				if (selectMetaMapDialog.ShowDialog() == DialogResult.OK && selectMetaMapDialog.SelectedMap != null)
 				{
@@ -323,9 +323,8 @@ namespace PBSEditor.PBSPanels
 
 		private int GetNextRow(string filtro)
 		{
-			bool flag = filtro == "";
 			int result;
-			if (flag)
+			if (filtro == "")
 			{
 				result = -1;
 			}
@@ -339,26 +338,22 @@ namespace PBSEditor.PBSPanels
 					EncounterMap encounterMap = this.regillaMapas.Rows[i].Tag as EncounterMap;
 					// A row matches when the filter appears in the simplified ID or name, or in
 					// the map's X or Y coordinate.
-					bool flag2 = encounterMap.MapID.ToString().SimplifyWords().Contains(filtro) || encounterMap.MapName.SimplifyWords().Contains(filtro);
-					if (flag2)
+					if (encounterMap.MapID.ToString().SimplifyWords().Contains(filtro) || encounterMap.MapName.SimplifyWords().Contains(filtro))
 					{
 						result = i;
 						return result;
 					}
-					bool flag3 = encounterMap.Map != null && encounterMap.Map.MapPosition != null;
-					if (flag3)
+					if (encounterMap.Map != null && encounterMap.Map.MapPosition != null)
 					{
-						bool flag4 = encounterMap.Map.MapPosition.X.ToString().Contains(filtro) || encounterMap.Map.MapPosition.Y.ToString().Contains(filtro);
-						if (flag4)
+						if (encounterMap.Map.MapPosition.X.ToString().Contains(filtro) || encounterMap.Map.MapPosition.Y.ToString().Contains(filtro))
 						{
 							result = i;
 							return result;
 						}
-						bool flag5 = filtro.Contains(";") && filtro.Split(new char[]
+						if (filtro.Contains(";") && filtro.Split(new char[]
 						{
 							';'
-						}).Length == 2 && encounterMap.Map.MapPosition.X.ToString() == filtro && encounterMap.Map.MapPosition.Y.ToString() == filtro;
-						if (flag5)
+						}).Length == 2 && encounterMap.Map.MapPosition.X.ToString() == filtro && encounterMap.Map.MapPosition.Y.ToString() == filtro)
 						{
 							result = i;
 							return result;
@@ -379,8 +374,7 @@ namespace PBSEditor.PBSPanels
 
 		private void tbBuscar_KeyUp(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.F3;
-			if (flag)
+			if (e.KeyCode == Keys.F3)
 			{
 				this.Filtrar();
 			}
@@ -395,12 +389,10 @@ namespace PBSEditor.PBSPanels
 		{
 			this.regillaMapas.ClearSelection();
 			string text = this.tbBuscar.Text.SimplifyWords();
-			bool flag = text != "";
-			if (flag)
+			if (text != "")
 			{
 				int nextRow = this.GetNextRow(text);
-				bool flag2 = nextRow != -1;
-				if (flag2)
+				if (nextRow != -1)
 				{
 					this.regillaMapas.Rows[nextRow].Selected = true;
 					this.regillaMapas.FirstDisplayedScrollingRowIndex = nextRow;
@@ -420,8 +412,7 @@ namespace PBSEditor.PBSPanels
 		private void btNewMap_Click(object sender, EventArgs e)
 		{
 			EncounterMap encounterMap = this.SelectMap(null);
-			bool flag = encounterMap != null;
-			if (flag)
+			if (encounterMap != null)
 			{
 				DataBase.AddEncounter(encounterMap);
 				DataGridViewRow dataGridViewRow = this.AddEncounterMap(encounterMap);
@@ -436,26 +427,23 @@ namespace PBSEditor.PBSPanels
 
 		private void btEditMap_Click(object sender, EventArgs e)
 		{
-			bool flag = this.regillaMapas.SelectedRows.Count > 1;
-			if (flag)
+			if (this.regillaMapas.SelectedRows.Count > 1)
 			{
 				MessageBox.Show("No se puede EDITAR mas de un mapa a la vez.");
 			}
 			else
 			{
-				bool flag2 = this.regillaMapas.SelectedRows.Count == 1;
-				if (flag2)
+				if (this.regillaMapas.SelectedRows.Count == 1)
 				{
 					EncounterMap encounterMap = (EncounterMap)this.regillaMapas.SelectedRows[0].Tag;
 					EncounterMap before = new EncounterMap(encounterMap);
-					EncounterMap encounterMap2 = this.SelectMap(encounterMap);
-					bool flag3 = encounterMap2 != null && this.DicMapRow.ContainsKey(encounterMap2);
-					if (flag3)
+					EncounterMap edited = this.SelectMap(encounterMap);
+					if (edited != null && this.DicMapRow.ContainsKey(edited))
 					{
-						this.DicMapRow[encounterMap2].SetValues(this.GetRowData(encounterMap2));
+						this.DicMapRow[edited].SetValues(this.GetRowData(edited));
 						// DataBase finds the map and its species by map ID: the old ID goes, the new one comes.
 						DataBase.RemoveEncounter(before);
-						DataBase.AddEncounter(encounterMap2);
+						DataBase.AddEncounter(edited);
 						this.SetEdited();
 					}
 					// Re-runs the selection handler so the density label, zone list and region
@@ -467,30 +455,27 @@ namespace PBSEditor.PBSPanels
 
 		private void btCopyMap_Click(object sender, EventArgs e)
 		{
-			bool flag = this.regillaMapas.SelectedRows.Count > 1;
-			if (flag)
+			if (this.regillaMapas.SelectedRows.Count > 1)
 			{
 				MessageBox.Show("No se puede COPIAR mas de un mapa a la vez.");
 			}
 			else
 			{
-				bool flag2 = this.regillaMapas.SelectedRows.Count == 1;
-				if (flag2)
+				if (this.regillaMapas.SelectedRows.Count == 1)
 				{
 					EncounterMap encounterMap = this.SelectMap(null);
-					bool flag3 = encounterMap != null;
-					if (flag3)
+					if (encounterMap != null)
 					{
-						EncounterMap encounterMap2 = (EncounterMap)this.regillaMapas.SelectedRows[0].Tag;
-						encounterMap.GrassDensity = encounterMap2.GrassDensity;
-						encounterMap.CaveDensity = encounterMap2.CaveDensity;
-						encounterMap.SurfDensity = encounterMap2.SurfDensity;
+						EncounterMap source = (EncounterMap)this.regillaMapas.SelectedRows[0].Tag;
+						encounterMap.GrassDensity = source.GrassDensity;
+						encounterMap.CaveDensity = source.CaveDensity;
+						encounterMap.SurfDensity = source.SurfDensity;
 						encounterMap.Zones.Clear();
-						// Each zone is rebuilt with new EncounterZone(current), so the duplicate
+						// Each zone is rebuilt with new EncounterZone(zone), so the duplicate
 						// does not share zone objects with the source map.
-						foreach (EncounterZone current in encounterMap2.Zones)
+						foreach (EncounterZone zone in source.Zones)
 						{
-							encounterMap.Zones.Add(new EncounterZone(current));
+							encounterMap.Zones.Add(new EncounterZone(zone));
 						}
 						DataBase.AddEncounter(encounterMap);
 						DataGridViewRow dataGridViewRow = this.AddEncounterMap(encounterMap);
@@ -505,12 +490,10 @@ namespace PBSEditor.PBSPanels
 
 		private void btDeleteMap_Click(object sender, EventArgs e)
 		{
-			bool flag = this.regillaMapas.SelectedRows.Count > 0;
-			if (flag)
+			if (this.regillaMapas.SelectedRows.Count > 0)
 			{
 				string text = (this.regillaMapas.SelectedRows.Count == 1) ? string.Format("¿Quieres borrar el mapa '{0}'?", ((EncounterMap)this.regillaMapas.SelectedRows[0].Tag).MapName) : "¿Quieres borrar los mapas seleccionados?";
-				bool flag2 = MessageBox.Show(text, "Aviso", MessageBoxButtons.YesNo) == DialogResult.Yes;
-				if (flag2)
+				if (MessageBox.Show(text, "Aviso", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					// Selected rows are copied into a list first, because removing rows changes
 					// SelectedRows. The selection is cleared before any removal.
@@ -551,8 +534,7 @@ namespace PBSEditor.PBSPanels
 			this.btEditMap.Enabled = (this.btCopyMap.Enabled = (this.regillaMapas.SelectedRows.Count == 1));
 			this.SelectedMap = null;
 			this.SelectedZone = null;
-			bool flag = this.regillaMapas.SelectedRows.Count == 1 && this.regillaMapas.SelectedRows[0].Tag != null;
-			if (flag)
+			if (this.regillaMapas.SelectedRows.Count == 1 && this.regillaMapas.SelectedRows[0].Tag != null)
 			{
 				EncounterMap encounterMap = (EncounterMap)this.regillaMapas.SelectedRows[0].Tag;
 				this.SelectedMap = encounterMap;
@@ -569,17 +551,14 @@ namespace PBSEditor.PBSPanels
 					this.regillaZonas.Rows[index].Tag = current;
 				}
 				this.regillaZonas.ClearSelection();
-				bool flag2 = this.regillaZonas.Rows.Count > 0;
-				if (flag2)
+				if (this.regillaZonas.Rows.Count > 0)
 				{
 					this.regillaZonas.Rows[0].Selected = true;
 				}
-				bool flag3 = encounterMap.Map != null && encounterMap.Map.MapPosition != null;
-				if (flag3)
+				if (encounterMap.Map != null && encounterMap.Map.MapPosition != null)
 				{
 					RegionMap regionMap = DataBase.FindRegion(encounterMap.Map.MapPosition.RegionID);
-					bool flag4 = regionMap != null;
-					if (flag4)
+					if (regionMap != null)
 					{
 						this.panelMap.BackgroundImage = DataBase.LoadPicture(regionMap.FileName);
 					}
@@ -592,76 +571,66 @@ namespace PBSEditor.PBSPanels
 			}
 			else
 			{
-				bool flag5 = this.regillaMapas.SelectedRows.Count > 1;
-				if (flag5)
+				if (this.regillaMapas.SelectedRows.Count > 1)
 				{
 					this.labelDensitiesInX.Text = string.Format("Densidades en {0} mapas:", this.regillaMapas.SelectedRows.Count);
-					int num2 = 0;
-					int num3 = 0;
-					int num4 = 0;
+					int grass = 0;
+					int cave = 0;
+					int surf = 0;
 					foreach (DataGridViewRow dataGridViewRow in this.regillaMapas.SelectedRows)
 					{
-						EncounterMap encounterMap2 = (EncounterMap)dataGridViewRow.Tag;
+						EncounterMap map = (EncounterMap)dataGridViewRow.Tag;
 						// Aggregates one density across the selected maps: 0 means "not taken
 						// yet", -1 means "the maps differ". Grass 25, 25, 10 gives 25, then 25,
 						// then -1, so the box stays at 0. A map whose density is 0 is treated like
 						// "not taken yet" and does not force -1.
-						bool flag6 = num2 == 0;
-						if (flag6)
+						if (grass == 0)
 						{
-							num2 = encounterMap2.GrassDensity;
+							grass = map.GrassDensity;
 						}
 						else
 						{
-							bool flag7 = num2 >= 0 && num2 != encounterMap2.GrassDensity;
-							if (flag7)
+							if (grass >= 0 && grass != map.GrassDensity)
 							{
-								num2 = -1;
+								grass = -1;
 							}
 						}
-						bool flag8 = num3 == 0;
-						if (flag8)
+						if (cave == 0)
 						{
-							num3 = encounterMap2.CaveDensity;
+							cave = map.CaveDensity;
 						}
 						else
 						{
-							bool flag9 = num3 >= 0 && num3 != encounterMap2.CaveDensity;
-							if (flag9)
+							if (cave >= 0 && cave != map.CaveDensity)
 							{
-								num3 = -1;
+								cave = -1;
 							}
 						}
-						bool flag10 = num4 == 0;
-						if (flag10)
+						if (surf == 0)
 						{
-							num4 = encounterMap2.SurfDensity;
+							surf = map.SurfDensity;
 						}
 						else
 						{
-							bool flag11 = num4 >= 0 && num4 != encounterMap2.SurfDensity;
-							if (flag11)
+							if (surf >= 0 && surf != map.SurfDensity)
 							{
-								num4 = -1;
+								surf = -1;
 							}
 						}
 					}
 					// Only a value shared by all selected maps is shown. Otherwise the box keeps
 					// the 0 set above.
-					bool flag12 = num2 > 0;
-					if (flag12)
+					if (grass > 0)
 					{
-						this.ibGrass.Value = num2;
+						this.ibGrass.Value = grass;
 					}
-					bool flag13 = num3 > 0;
-					if (flag13)
+					if (cave > 0)
 					{
-						this.ibCave.Value = num3;
+						this.ibCave.Value = cave;
 					}
-					bool flag14 = num4 > 0;
-					if (flag14)
+					if (surf > 0)
 					{
-						this.ibSurf.Value = num4;
+						this.ibSurf.Value = surf;
 					}
 				}
 			}
@@ -679,11 +648,9 @@ namespace PBSEditor.PBSPanels
 
 		private void ibGrass_TextChanged(object sender, EventArgs e)
 		{
-			bool loading = this.Loading;
-			if (!loading)
+			if (!this.Loading)
 			{
-				bool flag = this.regillaMapas.SelectedRows.Count > 0;
-				if (flag)
+				if (this.regillaMapas.SelectedRows.Count > 0)
 				{
 					// Applies the value to every selected map, so a multi-map selection sets one
 					// shared density.
@@ -698,11 +665,9 @@ namespace PBSEditor.PBSPanels
 
 		private void ibCave_TextChanged(object sender, EventArgs e)
 		{
-			bool loading = this.Loading;
-			if (!loading)
+			if (!this.Loading)
 			{
-				bool flag = this.regillaMapas.SelectedRows.Count > 0;
-				if (flag)
+				if (this.regillaMapas.SelectedRows.Count > 0)
 				{
 					foreach (DataGridViewRow dataGridViewRow in this.regillaMapas.SelectedRows)
 					{
@@ -715,11 +680,9 @@ namespace PBSEditor.PBSPanels
 
 		private void ibSurf_TextChanged(object sender, EventArgs e)
 		{
-			bool loading = this.Loading;
-			if (!loading)
+			if (!this.Loading)
 			{
-				bool flag = this.regillaMapas.SelectedRows.Count > 0;
-				if (flag)
+				if (this.regillaMapas.SelectedRows.Count > 0)
 				{
 					foreach (DataGridViewRow dataGridViewRow in this.regillaMapas.SelectedRows)
 					{
@@ -732,34 +695,30 @@ namespace PBSEditor.PBSPanels
 
 		private void btNewZone_Click(object sender, EventArgs e)
 		{
-			bool flag = this.SelectedMap == null;
-			if (!flag)
+			if (this.SelectedMap != null)
 			{
-				List<string> list = this.SelectedMap.Zones.Methods();
-				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Nueva zona", "", list))
+				List<string> methods = this.SelectedMap.Zones.Methods();
+				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Nueva zona", "", methods))
 				{
 					selectEncountersZoneNameDialog.Location = this.panelMenuZones.PointToScreen(this.btNewZone.Location);
-					bool flag2 = selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK;
-					if (flag2)
+					if (selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK)
 					{
 						EncounterZone encounterZone = new EncounterZone(selectEncountersZoneNameDialog.Zone);
 						EncounterType encounterType = DataBase.GetEncounterType(selectEncountersZoneNameDialog.Zone);
-						int num = 0;
-						int num2 = encounterType.Chances.Count - 1;
 						// Creates one blank slot per chance of the zone's encounter type, so the
 						// new zone starts with exactly as many rows as the type defines.
-						for (int i = num; i <= num2; i++)
+						for (int i = 0; i <= encounterType.Chances.Count - 1; i++)
 						{
 							encounterZone.Pokemon.Add(new EncounterPokemon());
 						}
 						this.SelectedMap.Zones.Add(encounterZone);
-						int num3 = this.regillaZonas.Rows.Add(new object[]
+						int row = this.regillaZonas.Rows.Add(new object[]
 						{
 							selectEncountersZoneNameDialog.Zone
 						});
-						this.regillaZonas.Rows[num3].Tag = encounterZone;
+						this.regillaZonas.Rows[row].Tag = encounterZone;
 						this.regillaZonas.ClearSelection();
-						this.regillaZonas.Rows[num3].Selected = true;
+						this.regillaZonas.Rows[row].Selected = true;
 						this.SetEdited();
 					}
 				}
@@ -768,40 +727,35 @@ namespace PBSEditor.PBSPanels
 
 		private void btEditZone_Click(object sender, EventArgs e)
 		{
-			bool flag = this.SelectedMap == null || this.regillaZonas.SelectedRows.Count != 1;
-			if (!flag)
+			if (this.SelectedMap != null && this.regillaZonas.SelectedRows.Count == 1)
 			{
-				List<string> list = this.SelectedMap.Zones.Methods();
-				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Editar zona", this.SelectedZone.Method, list))
+				List<string> methods = this.SelectedMap.Zones.Methods();
+				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Editar zona", this.SelectedZone.Method, methods))
 				{
 					selectEncountersZoneNameDialog.Location = this.panelMenuZones.PointToScreen(this.btEditZone.Location);
-					bool flag2 = selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK;
-					if (flag2)
+					if (selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK)
 					{
 						EncounterType encounterType = DataBase.GetEncounterType(selectEncountersZoneNameDialog.Zone);
-						bool flag3 = encounterType != null;
-						if (flag3)
+						if (encounterType != null)
 						{
 							// The user is asked only when the new type has fewer slots than the
 							// zone holds. Answering No leaves the zone untouched, including its
 							// name.
-							bool flag4 = this.SelectedZone.Pokemon.Count <= encounterType.Chances.Count || MessageBox.Show(string.Format("La nueva Zona '{0}' tiene {1} huecos para Pokémon y la zona actual '{2}' tiene definidos {3} Pokémon. Si cambias de zona se perderán los datos de los {4} Pokémon", new object[]
+							if (this.SelectedZone.Pokemon.Count <= encounterType.Chances.Count || MessageBox.Show(string.Format("La nueva Zona '{0}' tiene {1} huecos para Pokémon y la zona actual '{2}' tiene definidos {3} Pokémon. Si cambias de zona se perderán los datos de los {4} Pokémon", new object[]
 							{
 								selectEncountersZoneNameDialog.Zone,
 								encounterType.Chances.Count,
 								this.SelectedZone.Method,
 								this.SelectedZone.Pokemon.Count,
 								this.SelectedZone.Pokemon.Count - encounterType.Chances.Count
-							}), "Aviso", MessageBoxButtons.YesNo) != DialogResult.No;
-							if (flag4)
+							}), "Aviso", MessageBoxButtons.YesNo) != DialogResult.No)
 							{
 								// Pads with blank slots or trims from the end until the slot count
 								// equals the new type's chance count. With 10 chances and 12
 								// stored Pokémon, the last 2 are dropped.
 								while (this.SelectedZone.Pokemon.Count != encounterType.Chances.Count)
 								{
-									bool flag5 = this.SelectedZone.Pokemon.Count < encounterType.Chances.Count;
-									if (flag5)
+									if (this.SelectedZone.Pokemon.Count < encounterType.Chances.Count)
 									{
 										this.SelectedZone.Pokemon.Add(new EncounterPokemon());
 									}
@@ -827,17 +781,15 @@ namespace PBSEditor.PBSPanels
 
 		private void btCopyZone_Click(object sender, EventArgs e)
 		{
-			bool flag = this.SelectedMap == null || this.SelectedZone == null || this.regillaZonas.SelectedRows.Count != 1;
-			if (!flag)
+			if (this.SelectedMap != null && this.SelectedZone != null && this.regillaZonas.SelectedRows.Count == 1)
 			{
-				List<string> list = this.SelectedMap.Zones.Methods();
-				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Duplicar zona", this.SelectedZone.Method, list))
+				List<string> methods = this.SelectedMap.Zones.Methods();
+				using (SelectEncountersZoneNameDialog selectEncountersZoneNameDialog = new SelectEncountersZoneNameDialog("Duplicar zona", this.SelectedZone.Method, methods))
 				{
 					// The copy may not keep the method of the zone it copies, which the map already has.
 					selectEncountersZoneNameDialog.BloquearZona = this.SelectedZone.Method;
 					selectEncountersZoneNameDialog.Location = this.panelMenuZones.PointToScreen(this.btCopyZone.Location);
-					bool flag2 = selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK;
-					if (flag2)
+					if (selectEncountersZoneNameDialog.ShowDialog() == DialogResult.OK)
 					{
 						EncounterZone encounterZone = new EncounterZone(selectEncountersZoneNameDialog.Zone);
 						// Each slot is rebuilt with new EncounterPokemon(current), so later edits
@@ -862,12 +814,10 @@ namespace PBSEditor.PBSPanels
 
 		private void btDeleteZone_Click(object sender, EventArgs e)
 		{
-			bool flag = this.SelectedMap != null && this.regillaZonas.SelectedRows.Count > 0;
-			if (flag)
+			if (this.SelectedMap != null && this.regillaZonas.SelectedRows.Count > 0)
 			{
 				string text = (this.regillaZonas.SelectedRows.Count == 1) ? string.Format("¿Quieres borrar la zona '{0}'?", ((EncounterZone)this.regillaZonas.SelectedRows[0].Tag).Method) : "¿Quieres borrar las zonas seleccionadas?";
-				bool flag2 = MessageBox.Show(text, "Aviso", MessageBoxButtons.YesNo) == DialogResult.Yes;
-				if (flag2)
+				if (MessageBox.Show(text, "Aviso", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					// Same snapshot-then-remove order as map deletion. Each zone is removed from
 					// the selected map and from the grid.
@@ -895,8 +845,7 @@ namespace PBSEditor.PBSPanels
 			this.btEditZone.Enabled = (this.btCopyZone.Enabled = (this.regillaZonas.SelectedRows.Count == 1));
 			this.SelectedZone = null;
 			this.regillaPokes.Rows.Clear();
-			bool flag = this.regillaZonas.SelectedRows.Count == 1 && this.regillaZonas.SelectedRows[0].Tag != null;
-			if (flag)
+			if (this.regillaZonas.SelectedRows.Count == 1 && this.regillaZonas.SelectedRows[0].Tag != null)
 			{
 				this.colPokePercentaje.Visible = true;
 				this.colPokeZones.Visible = false;
@@ -908,15 +857,13 @@ namespace PBSEditor.PBSPanels
 				// index so what is set in the row is saved; ToPBS still leaves blank slots out.
 				for (int i = 0; i < encounterType.Chances.Count || i < encounterZone.Pokemon.Count; i++)
 				{
-					int num3 = 0;
+					int chance = 0;
 					EncounterPokemon ep = null;
-					bool flag2 = i < encounterType.Chances.Count;
-					if (flag2)
+					if (i < encounterType.Chances.Count)
 					{
-						num3 = encounterType.Chances[i];
+						chance = encounterType.Chances[i];
 					}
-					bool flag3 = i < encounterZone.Pokemon.Count;
-					if (flag3)
+					if (i < encounterZone.Pokemon.Count)
 					{
 						ep = encounterZone.Pokemon[i];
 					}
@@ -925,98 +872,89 @@ namespace PBSEditor.PBSPanels
 						ep = new EncounterPokemon();
 						encounterZone.Pokemon.Add(ep);
 					}
-					int num4 = this.regillaPokes.Rows.Add();
-					this.SetPokeValues(num4, ep, num3, 1);
+					int row = this.regillaPokes.Rows.Add();
+					this.SetPokeValues(row, ep, chance, 1);
 				}
 				this.regillaPokes.ClearSelection();
-				bool flag4 = this.regillaPokes.Rows.Count > 0;
-				if (flag4)
+				if (this.regillaPokes.Rows.Count > 0)
 				{
 					this.regillaPokes.Rows[0].Selected = true;
 				}
 			}
 			else
 			{
-				bool flag5 = this.regillaZonas.SelectedRows.Count > 1;
-				if (flag5)
+				if (this.regillaZonas.SelectedRows.Count > 1)
 				{
 					this.colPokePercentaje.Visible = false;
 					this.colPokeZones.Visible = true;
-					// Merges several zones into one row per species. dictionary collects the
-					// distinct zones containing the species; dictionary2 holds [lowest Level,
+					// Merges several zones into one row per species. zonesBySpecies collects the
+					// distinct zones containing the species; levelsBySpecies holds [lowest Level,
 					// highest LevelHigh]. Zone A with a species at 3-5 and zone B with it at 2-4
 					// give one row: Zonas 2, levels 2-5.
-					List<int> list = new List<int>();
-					Dictionary<string, List<EncounterZone>> dictionary = new Dictionary<string, List<EncounterZone>>();
-					Dictionary<string, int[]> dictionary2 = new Dictionary<string, int[]>();
+					List<int> speciesIds = new List<int>();
+					Dictionary<string, List<EncounterZone>> zonesBySpecies = new Dictionary<string, List<EncounterZone>>();
+					Dictionary<string, int[]> levelsBySpecies = new Dictionary<string, int[]>();
 					foreach (DataGridViewRow dataGridViewRow in this.regillaZonas.SelectedRows)
 					{
-						EncounterZone encounterZone2 = dataGridViewRow.Tag as EncounterZone;
-						bool flag6 = encounterZone2 != null;
-						if (flag6)
+						EncounterZone zone = dataGridViewRow.Tag as EncounterZone;
+						if (zone != null)
 						{
-							foreach (EncounterPokemon current in encounterZone2.Pokemon)
+							foreach (EncounterPokemon slot in zone.Pokemon)
 							{
-								bool flag7 = dictionary.ContainsKey(current.Key);
-								if (flag7)
+								if (zonesBySpecies.ContainsKey(slot.Key))
 								{
-									bool flag8 = !dictionary[current.Key].Contains(encounterZone2);
-									if (flag8)
+									if (!zonesBySpecies[slot.Key].Contains(zone))
 									{
-										dictionary[current.Key].Add(encounterZone2);
+										zonesBySpecies[slot.Key].Add(zone);
 									}
-									int[] array = dictionary2[current.Key];
-									bool flag9 = current.Level < array[0];
-									if (flag9)
+									int[] levels = levelsBySpecies[slot.Key];
+									if (slot.Level < levels[0])
 									{
-										array[0] = current.Level;
+										levels[0] = slot.Level;
 									}
-									bool flag10 = current.LevelHigh > array[1];
-									if (flag10)
+									if (slot.LevelHigh > levels[1])
 									{
-										array[1] = current.LevelHigh;
+										levels[1] = slot.LevelHigh;
 									}
 								}
 								else
 								{
-									Pokemon pokemon = DataBase.GetPokemon(current.Key);
-									bool flag11 = pokemon != null;
-									if (flag11)
+									Pokemon pokemon = DataBase.GetPokemon(slot.Key);
+									if (pokemon != null)
 									{
-										list.Add(pokemon.ID);
+										speciesIds.Add(pokemon.ID);
 									}
 									else
 									{
 										// A species key that the database cannot resolve is
 										// recorded as -1. It is sorted along with the rest but
 										// skipped below, so it never gets a row.
-										list.Add(-1);
+										speciesIds.Add(-1);
 									}
-									dictionary.Add(current.Key, new List<EncounterZone>
+									zonesBySpecies.Add(slot.Key, new List<EncounterZone>
 									{
-										encounterZone2
+										zone
 									});
-									dictionary2.Add(current.Key, new int[]
+									levelsBySpecies.Add(slot.Key, new int[]
 									{
-										current.Level,
-										current.LevelHigh
+										slot.Level,
+										slot.LevelHigh
 									});
 								}
 							}
 						}
 					}
 					// Rows come out ordered by species ID, not by slot.
-					list.Sort();
-					foreach (int current2 in list)
+					speciesIds.Sort();
+					foreach (int id in speciesIds)
 					{
-						bool flag13 = current2 != -1;
-						if (flag13)
+						if (id != -1)
 						{
-							Pokemon pokemon2 = DataBase.GetPokemon(current2);
-							int count = dictionary[pokemon2.Key].Count;
-							int[] array2 = dictionary2[pokemon2.Key];
-							int num5 = this.regillaPokes.Rows.Add();
-							this.SetPokeAverage(num5, pokemon2.Key, count, array2[0], array2[1]);
+							Pokemon pokemon = DataBase.GetPokemon(id);
+							int count = zonesBySpecies[pokemon.Key].Count;
+							int[] levels = levelsBySpecies[pokemon.Key];
+							int row = this.regillaPokes.Rows.Add();
+							this.SetPokeAverage(row, pokemon.Key, count, levels[0], levels[1]);
 						}
 					}
 				}
@@ -1026,24 +964,21 @@ namespace PBSEditor.PBSPanels
 
 		private void SetPokeValues(int rowIndex, EncounterPokemon ep, int chance = -1, int numZones = 1)
 		{
-			bool flag = rowIndex >= 0 && rowIndex < this.regillaPokes.Rows.Count;
-			if (flag)
+			if (rowIndex >= 0 && rowIndex < this.regillaPokes.Rows.Count)
 			{
 				Image pokemonIcon = DataBase.GetPokemonIcon(ep.Key);
 				int level = ep.Level;
 				int levelHigh = ep.LevelHigh;
 				string text = "";
 				Pokemon pokemon = DataBase.GetPokemon(ep.Key);
-				bool flag2 = pokemon != null;
-				if (flag2)
+				if (pokemon != null)
 				{
 					text = pokemon.Name;
 				}
 				DataGridViewRow dataGridViewRow = this.regillaPokes.Rows[rowIndex];
 				// A chance of -1 means "keep the percentage already in the row". Edits and pastes
 				// pass -1 so the slot's chance column survives the refresh.
-				bool flag3 = chance == -1 && dataGridViewRow.Cells[this.colPokePercentaje.Index].Value != null;
-				if (flag3)
+				if (chance == -1 && dataGridViewRow.Cells[this.colPokePercentaje.Index].Value != null)
 				{
 					chance = (int)dataGridViewRow.Cells[this.colPokePercentaje.Index].Value;
 				}
@@ -1060,11 +995,9 @@ namespace PBSEditor.PBSPanels
 				// When the icon is not cached yet, a known species has its icon loaded into this
 				// cell later. An unknown key gets the empty image, so the image column never shows
 				// its "null" text.
-				bool flag4 = pokemonIcon == null;
-				if (flag4)
+				if (pokemonIcon == null)
 				{
-					bool flag5 = pokemon != null;
-					if (flag5)
+					if (pokemon != null)
 					{
 						DataBase.AddPendingImageToControl(DataBase.DicPokeIcons, ep.Key, dataGridViewRow.Cells[this.colPokeIcon.Index], "Value");
 					}
@@ -1078,14 +1011,12 @@ namespace PBSEditor.PBSPanels
 
 		private void SetPokeAverage(int rowIndex, string pokeKey, int numZones, int levelMin, int levelMax)
 		{
-			bool flag = rowIndex >= 0 && rowIndex < this.regillaPokes.Rows.Count;
-			if (flag)
+			if (rowIndex >= 0 && rowIndex < this.regillaPokes.Rows.Count)
 			{
 				Image pokemonIcon = DataBase.GetPokemonIcon(pokeKey);
 				string text = "";
 				Pokemon pokemon = DataBase.GetPokemon(pokeKey);
-				bool flag2 = pokemon != null;
-				if (flag2)
+				if (pokemon != null)
 				{
 					text = pokemon.Name;
 				}
@@ -1105,11 +1036,9 @@ namespace PBSEditor.PBSPanels
 					Level = levelMin,
 					LevelHigh = levelMax
 				};
-				bool flag3 = pokemonIcon == null;
-				if (flag3)
+				if (pokemonIcon == null)
 				{
-					bool flag4 = pokemon != null;
-					if (flag4)
+					if (pokemon != null)
 					{
 						DataBase.AddPendingImageToControl(DataBase.DicPokeIcons, pokeKey, dataGridViewRow.Cells[this.colPokeIcon.Index], "Value");
 					}
@@ -1123,28 +1052,25 @@ namespace PBSEditor.PBSPanels
 
 		private void panelMap_Paint(object sender, PaintEventArgs e)
 		{
-			bool flag = this.regillaMapas.SelectedRows.Count > 0;
-			if (flag)
+			if (this.regillaMapas.SelectedRows.Count > 0)
 			{
 				EncounterMap encounterMap = this.regillaMapas.SelectedRows[0].Tag as EncounterMap;
-				bool flag2 = encounterMap.Map == null;
-				if (!flag2)
+				if (encounterMap.Map != null)
 				{
-					bool flag3 = encounterMap.Map.MapPosition == null;
-					if (!flag3)
+					if (encounterMap.Map.MapPosition != null)
 					{
 						// One map grid square is 8 px on the region picture. The two vertical and
 						// two horizontal lines frame that square. X=3, Y=2 gives verticals at 24
 						// and 32 and horizontals at 16 and 24.
-						int num = 8;
+						int square = 8;
 						Graphics graphics = e.Graphics;
-						int num2 = encounterMap.Map.MapPosition.X * num;
-						int num3 = encounterMap.Map.MapPosition.Y * num;
+						int x = encounterMap.Map.MapPosition.X * square;
+						int y = encounterMap.Map.MapPosition.Y * square;
 						Pen pen = new Pen(Color.Red, 0.5f);
-						graphics.DrawLine(pen, num2, 0, num2, this.panelMap.Height);
-						graphics.DrawLine(pen, num2 + num, 0, num2 + num, this.panelMap.Height);
-						graphics.DrawLine(pen, 0, num3, this.panelMap.Width, num3);
-						graphics.DrawLine(pen, 0, num3 + num, this.panelMap.Width, num3 + num);
+						graphics.DrawLine(pen, x, 0, x, this.panelMap.Height);
+						graphics.DrawLine(pen, x + square, 0, x + square, this.panelMap.Height);
+						graphics.DrawLine(pen, 0, y, this.panelMap.Width, y);
+						graphics.DrawLine(pen, 0, y + square, this.panelMap.Width, y + square);
 						pen.Dispose();
 					}
 				}
@@ -1153,13 +1079,11 @@ namespace PBSEditor.PBSPanels
 
 		private void EditPokemon(EncounterPokemon selep)
 		{
-			bool flag = this.regillaPokes.SelectedCells.Count > 0;
-			if (flag)
+			if (this.regillaPokes.SelectedCells.Count > 0)
 			{
 				Point location = this.panelMenuPokemon.PointToScreen(this.btEditPokes.Location);
 				Pokemon pokemon = this.SelectPokemon(selep, location);
-				bool flag2 = pokemon == null;
-				if (flag2)
+				if (pokemon == null)
 				{
 					return;
 				}
@@ -1169,15 +1093,13 @@ namespace PBSEditor.PBSPanels
 				foreach (DataGridViewCell dataGridViewCell in this.regillaPokes.SelectedCells)
 				{
 					EncounterPokemon encounterPokemon = dataGridViewCell.OwningRow.Tag as EncounterPokemon;
-					bool flag3 = encounterPokemon == null;
-					if (flag3)
+					if (encounterPokemon == null)
 					{
 						encounterPokemon = new EncounterPokemon
 						{
 							Key = pokemon.Key
 						};
-						bool flag4 = dataGridViewCell.RowIndex < this.SelectedZone.Pokemon.Count;
-						if (flag4)
+						if (dataGridViewCell.RowIndex < this.SelectedZone.Pokemon.Count)
 						{
 							this.SelectedZone.Pokemon[dataGridViewCell.RowIndex] = encounterPokemon;
 						}
@@ -1198,33 +1120,28 @@ namespace PBSEditor.PBSPanels
 
 		private void EditPokeLevels()
 		{
-			bool flag = this.regillaPokes.SelectedCells.Count > 0;
-			if (flag)
+			if (this.regillaPokes.SelectedCells.Count > 0)
 			{
 				// Works out the value the popup opens with: the shared level when every selected
 				// level cell holds the same number (5, 5 gives 5), 0 when they differ (5, 7 gives
 				// 0), and -1 when no cell parsed.
-				int num = -1;
+				int level = -1;
 				foreach (DataGridViewCell dataGridViewCell in this.regillaPokes.SelectedCells)
 				{
-					bool flag2 = dataGridViewCell.ColumnIndex == this.colPokeLevelMin.Index || dataGridViewCell.ColumnIndex == this.colPokeLevelMax.Index;
-					if (flag2)
+					if (dataGridViewCell.ColumnIndex == this.colPokeLevelMin.Index || dataGridViewCell.ColumnIndex == this.colPokeLevelMax.Index)
 					{
-						int num2 = 0;
-						bool flag3 = !int.TryParse(dataGridViewCell.Value.ToString(), out num2);
-						if (!flag3)
+						int value = 0;
+						if (int.TryParse(dataGridViewCell.Value.ToString(), out value))
 						{
-							bool flag4 = num == -1;
-							if (flag4)
+							if (level == -1)
 							{
-								num = num2;
+								level = value;
 							}
 							else
 							{
-								bool flag5 = num != num2;
-								if (flag5)
+								if (level != value)
 								{
-									num = 0;
+									level = 0;
 									break;
 								}
 							}
@@ -1238,19 +1155,18 @@ namespace PBSEditor.PBSPanels
 				}
 				Point location = this.panelMenuPokemon.PointToScreen(this.btEditMap.Location);
 				location.X -= this.btEditMap.Width;
-				using (NumericEditPopup numericEditPopup = new NumericEditPopup("Encuentros", "Editar niveles", num))
+				using (NumericEditPopup numericEditPopup = new NumericEditPopup("Encuentros", "Editar niveles", level))
 				{
 					numericEditPopup.HeaderColor = PSettings.EncountersColor;
 					numericEditPopup.Location = location;
-					bool flag7 = numericEditPopup.ShowDialog() == DialogResult.OK;
-					if (flag7)
+					if (numericEditPopup.ShowDialog() == DialogResult.OK)
 					{
-						foreach (DataGridViewCell dataGridViewCell2 in this.regillaPokes.SelectedCells)
+						foreach (DataGridViewCell dataGridViewCell in this.regillaPokes.SelectedCells)
 						{
 							// Writing the cell fires CellValueChanged, which copies the number
 							// into the slot's EncounterPokemon and validates it. This method does
 							// not touch the model directly.
-							dataGridViewCell2.Value = numericEditPopup.Number;
+							dataGridViewCell.Value = numericEditPopup.Number;
 						}
 						this.SetEdited();
 					}
@@ -1260,70 +1176,58 @@ namespace PBSEditor.PBSPanels
 
 		private void btEditPokes_Click(object sender, EventArgs e)
 		{
-			bool flag = this.regillaPokes.SelectedCells.Count > 0;
-			if (flag)
+			if (this.regillaPokes.SelectedCells.Count > 0)
 			{
-				List<int> list = new List<int>();
-				List<int> list2 = new List<int>();
+				List<int> rows = new List<int>();
+				List<int> columns = new List<int>();
 				foreach (DataGridViewCell datagridViewCell in this.regillaPokes.SelectedCells)
 				{
-					bool flag2 = !list2.Contains(datagridViewCell.ColumnIndex);
-					if (flag2)
+					if (!columns.Contains(datagridViewCell.ColumnIndex))
 					{
-						list2.Add(datagridViewCell.ColumnIndex);
+						columns.Add(datagridViewCell.ColumnIndex);
 					}
-					bool flag3 = !list.Contains(datagridViewCell.RowIndex);
-					if (flag3)
+					if (!rows.Contains(datagridViewCell.RowIndex))
 					{
-						list.Add(datagridViewCell.RowIndex);
+						rows.Add(datagridViewCell.RowIndex);
 					}
 				}
-				list.Sort();
+				rows.Sort();
 				// The percentage column is ignored, and the icon column counts as the name column.
 				// After this step, a selection of names alone opens the species picker, levels
 				// alone opens the level popup, and a mix of names and levels does nothing.
-				bool flag5 = list2.Count > 0 && list2.Contains(this.colPokePercentaje.Index);
-				if (flag5)
+				if (columns.Count > 0 && columns.Contains(this.colPokePercentaje.Index))
 				{
-					list2.Remove(this.colPokePercentaje.Index);
+					columns.Remove(this.colPokePercentaje.Index);
 				}
-				bool flag6 = list2.Contains(this.colPokeIcon.Index);
-				if (flag6)
+				if (columns.Contains(this.colPokeIcon.Index))
 				{
-					list2.Remove(this.colPokeIcon.Index);
-					bool flag7 = !list2.Contains(this.colPokeName.Index);
-					if (flag7)
+					columns.Remove(this.colPokeIcon.Index);
+					if (!columns.Contains(this.colPokeName.Index))
 					{
-						list2.Add(this.colPokeName.Index);
+						columns.Add(this.colPokeName.Index);
 					}
 				}
-				bool flag8 = list2.Contains(this.colPokeName.Index);
-				if (flag8)
+				if (columns.Contains(this.colPokeName.Index))
 				{
-					bool flag9 = list2.Count == 1;
-					if (flag9)
+					if (columns.Count == 1)
 					{
 						// With several rows, the picker preselects their species only when all
 						// rows share one key. Otherwise it opens with nothing preselected.
-						bool flag10 = list.Count != 1;
-						if (flag10)
+						if (rows.Count != 1)
 						{
 							EncounterPokemon encounterPokemon = null;
-							foreach (int num in list)
+							foreach (int row in rows)
 							{
-								EncounterPokemon encounterPokemon2 = this.regillaPokes.Rows[num].Tag as EncounterPokemon;
-								bool flag11 = encounterPokemon2 != null;
-								if (flag11)
+								EncounterPokemon slot = this.regillaPokes.Rows[row].Tag as EncounterPokemon;
+								if (slot != null)
 								{
-									bool flag12 = encounterPokemon == null;
-									if (flag12)
+									if (encounterPokemon == null)
 									{
-										encounterPokemon = encounterPokemon2;
+										encounterPokemon = slot;
 									}
 									else
 									{
-										bool flag13 = encounterPokemon.Key != encounterPokemon2.Key;
-										if (flag13)
+										if (encounterPokemon.Key != slot.Key)
 										{
 											encounterPokemon = null;
 											break;
@@ -1335,7 +1239,7 @@ namespace PBSEditor.PBSPanels
 						}
 						else
 						{
-							EncounterPokemon selep = this.regillaPokes.Rows[list[0]].Tag as EncounterPokemon;
+							EncounterPokemon selep = this.regillaPokes.Rows[rows[0]].Tag as EncounterPokemon;
 							this.EditPokemon(selep);
 						}
 					}
@@ -1350,25 +1254,22 @@ namespace PBSEditor.PBSPanels
 		private void btCopyPokes_Click(object sender, EventArgs e)
 		{
 			this.PokemonClipBoard.Clear();
-			List<int> list = new List<int>();
+			List<int> rows = new List<int>();
 			foreach (DataGridViewCell dataGridViewCell in this.regillaPokes.SelectedCells)
 			{
-				bool flag = !list.Contains(dataGridViewCell.RowIndex);
-				if (flag)
+				if (!rows.Contains(dataGridViewCell.RowIndex))
 				{
-					list.Add(dataGridViewCell.RowIndex);
+					rows.Add(dataGridViewCell.RowIndex);
 				}
 			}
-			list.Sort();
+			rows.Sort();
 			string text = "Pegar Pokémon copiados:";
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < rows.Count; i++)
 			{
-				EncounterPokemon encounterPokemon = this.regillaPokes.Rows[list[i]].Tag as EncounterPokemon;
-				bool flag3 = encounterPokemon != null;
-				if (flag3)
+				EncounterPokemon encounterPokemon = this.regillaPokes.Rows[rows[i]].Tag as EncounterPokemon;
+				if (encounterPokemon != null)
 				{
-					bool flag4 = encounterPokemon.Key != "";
-					if (flag4)
+					if (encounterPokemon.Key != "")
 					{
 						// Slots with an empty key are left out. The clipboard holds the row's own
 						// EncounterPokemon objects, which are copied only when pasted.
@@ -1385,15 +1286,14 @@ namespace PBSEditor.PBSPanels
 
 		private void btPaste_Click(object sender, EventArgs e)
 		{
-			bool flag = this.PokemonClipBoard.Count > 0 && this.regillaPokes.SelectedCells.Count > 0;
-			if (flag)
+			if (this.PokemonClipBoard.Count > 0 && this.regillaPokes.SelectedCells.Count > 0)
 			{
-				List<int> list = new List<int>();
+				List<int> rows = new List<int>();
 				foreach (DataGridViewCell dataGridViewCell in this.regillaPokes.SelectedCells)
 				{
-					list.Add(dataGridViewCell.RowIndex);
+					rows.Add(dataGridViewCell.RowIndex);
 				}
-				list.Sort();
+				rows.Sort();
 				// The clipboard is reused in a cycle over the selected cells, sorted by row. With
 				// 2 copied entries and 5 selected cells, the rows get A, B, A, B, A. Each paste
 				// stores a fresh copy, so the pasted slots never share an object with the
@@ -1403,8 +1303,8 @@ namespace PBSEditor.PBSPanels
 					// Pasted entries replace the zone's list by row index, so row order must match
 					// slot order in SelectedZone.Pokemon.
 					EncounterPokemon encounterPokemon = new EncounterPokemon(this.PokemonClipBoard[i % this.PokemonClipBoard.Count]);
-					this.SelectedZone.Pokemon[list[i]] = encounterPokemon;
-					this.SetPokeValues(list[i], encounterPokemon, -1, 1);
+					this.SelectedZone.Pokemon[rows[i]] = encounterPokemon;
+					this.SetPokeValues(rows[i], encounterPokemon, -1, 1);
 				}
 				this.SetEdited();
 			}
@@ -1420,8 +1320,7 @@ namespace PBSEditor.PBSPanels
 			{
 				openPopupEventArgs.Text = "Pokémon";
 				openPopupEventArgs.Items.AddRange(DataBase.Pokemon);
-				bool flag = ep != null;
-				if (flag)
+				if (ep != null)
 				{
 					openPopupEventArgs.SelectedData = DataBase.GetPokemon(ep.Key);
 				}
@@ -1430,19 +1329,16 @@ namespace PBSEditor.PBSPanels
 					Screen screen = Screen.FromControl(this);
 					// Pulls the popup back inside the screen, 25 px from the right or bottom edge,
 					// when it would overflow.
-					bool flag2 = ps.X + pBSListPopup.Width > screen.Bounds.Width;
-					if (flag2)
+					if (ps.X + pBSListPopup.Width > screen.Bounds.Width)
 					{
 						ps.X = screen.Bounds.Width - pBSListPopup.Width - 25;
 					}
-					bool flag3 = ps.Y + pBSListPopup.Height > screen.Bounds.Height;
-					if (flag3)
+					if (ps.Y + pBSListPopup.Height > screen.Bounds.Height)
 					{
 						ps.Y = screen.Bounds.Height - pBSListPopup.Height - 25;
 					}
 					pBSListPopup.Location = ps;
-					bool flag4 = pBSListPopup.ShowDialog() == DialogResult.OK;
-					if (flag4)
+					if (pBSListPopup.ShowDialog() == DialogResult.OK)
 					{
 						return pBSListPopup.SelectedItem as Pokemon;
 					}
@@ -1457,20 +1353,16 @@ namespace PBSEditor.PBSPanels
 			this.btVerPokeInfo.Enabled = false;
 			// No SelectedZone means several zones are shown merged. Copy, edit and paste are
 			// disabled there, and only the info button works, for a single cell.
-			bool flag = this.SelectedZone == null;
-			if (flag)
+			if (this.SelectedZone == null)
 			{
 				this.btCopyPokes.Enabled = (this.btEditPokes.Enabled = (this.btPaste.Enabled = false));
-				bool flag2 = this.regillaPokes.SelectedCells.Count == 1 && this.regillaPokes.SelectedCells[0].OwningRow != null;
-				if (flag2)
+				if (this.regillaPokes.SelectedCells.Count == 1 && this.regillaPokes.SelectedCells[0].OwningRow != null)
 				{
 					EncounterPokemon encounterPokemon = this.regillaPokes.SelectedCells[0].OwningRow.Tag as EncounterPokemon;
-					bool flag3 = encounterPokemon != null;
-					if (flag3)
+					if (encounterPokemon != null)
 					{
 						Pokemon pokemon = DataBase.GetPokemon(encounterPokemon.Key);
-						bool flag4 = pokemon != null;
-						if (flag4)
+						if (pokemon != null)
 						{
 							this.btVerPokeInfo.Text = pokemon.Name;
 							this.btVerPokeInfo.Enabled = true;
@@ -1479,71 +1371,61 @@ namespace PBSEditor.PBSPanels
 				}
 				return;
 			}
-			bool flag5 = this.regillaPokes.SelectedCells.Count > 0;
-            if (flag5)
+            if (this.regillaPokes.SelectedCells.Count > 0)
             {
-                bool flag6 = false;
-                bool flag7 = false;
-                bool flag8 = false;
-                bool flag9 = false;
-                EncounterPokemon encounterPokemon2 = null;
+                bool speciesCells = false;
+                bool minLevelCells = false;
+                bool maxLevelCells = false;
+                bool mixedSpecies = false;
+                EncounterPokemon common = null;
                 foreach (DataGridViewCell dataGridViewCell in this.regillaPokes.SelectedCells)
                 {
-                    bool flag10 = dataGridViewCell.ColumnIndex == this.colPokeName.Index || dataGridViewCell.ColumnIndex == this.colPokeIcon.Index;
-                    if (flag10)
+                    if (dataGridViewCell.ColumnIndex == this.colPokeName.Index || dataGridViewCell.ColumnIndex == this.colPokeIcon.Index)
                     {
-                        flag6 = true;
+                        speciesCells = true;
                     }
                     else
                     {
-                        bool flag11 = dataGridViewCell.ColumnIndex == this.colPokeLevelMin.Index;
-                        if (flag11)
+                        if (dataGridViewCell.ColumnIndex == this.colPokeLevelMin.Index)
                         {
-                            flag7 = true;
+                            minLevelCells = true;
                         }
                         else
                         {
-                            bool flag12 = dataGridViewCell.ColumnIndex == this.colPokeLevelMax.Index;
-                            if (flag12)
+                            if (dataGridViewCell.ColumnIndex == this.colPokeLevelMax.Index)
                             {
-                                flag8 = true;
+                                maxLevelCells = true;
                             }
                         }
                     }
-                    // flag9 stops the species comparison after the first mismatch. The info button
-                    // is enabled only when every selected row has the same species.
-                    bool flag13 = !flag9 && dataGridViewCell.OwningRow != null;
-                    if (flag13)
+                    // mixedSpecies stops the species comparison after the first mismatch. The info
+                    // button is enabled only when every selected row has the same species.
+                    if (!mixedSpecies && dataGridViewCell.OwningRow != null)
                     {
-                        EncounterPokemon encounterPokemon3 = dataGridViewCell.OwningRow.Tag as EncounterPokemon;
-                        bool flag14 = encounterPokemon3 != null;
-                        if (flag14)
+                        EncounterPokemon slot = dataGridViewCell.OwningRow.Tag as EncounterPokemon;
+                        if (slot != null)
                         {
-                            bool flag15 = encounterPokemon2 == null;
-                            if (flag15)
+                            if (common == null)
                             {
-                                encounterPokemon2 = encounterPokemon3;
+                                common = slot;
                             }
                             else
                             {
-                                bool flag16 = encounterPokemon2.Key != encounterPokemon3.Key;
-                                if (flag16)
+                                if (common.Key != slot.Key)
                                 {
-                                    encounterPokemon2 = null;
-                                    flag9 = true;
+                                    common = null;
+                                    mixedSpecies = true;
                                 }
                             }
                         }
                     }
                 }
-                bool flag17 = encounterPokemon2 != null;
-                if (flag17)
+                if (common != null)
                 {
-                    Pokemon pokemon2 = DataBase.GetPokemon(encounterPokemon2.Key);
-                    bool flag18 = pokemon2 != null;
-                    if (flag18)
+                    Pokemon commonPokemon = DataBase.GetPokemon(common.Key);
+                    if (commonPokemon != null)
                     {
-                        this.btVerPokeInfo.Text = pokemon2.Name;
+                        this.btVerPokeInfo.Text = commonPokemon.Name;
                         this.btVerPokeInfo.Enabled = true;
                         this.btCopyPokes.Enabled = true;
                     }
@@ -1552,11 +1434,9 @@ namespace PBSEditor.PBSPanels
                 this.toolTip.SetToolTip(this.btEditPokes, "No es posible editar");
                 // Editing is allowed for name/icon cells alone or for level cells alone, never for
                 // a mix of both, matching what btEditPokes_Click can handle.
-                bool flag19 = flag6;
-                if (flag19)
+                if (speciesCells)
                 {
-                    bool flag20 = !flag7 && !flag8;
-                    if (flag20)
+                    if (!minLevelCells && !maxLevelCells)
                     {
                         this.btEditPokes.Enabled = true;
                         this.toolTip.SetToolTip(this.btEditPokes, "Editar Pokémon seleccionados");
@@ -1564,8 +1444,7 @@ namespace PBSEditor.PBSPanels
                 }
                 else
                 {
-                    bool flag21 = flag7 || flag8;
-                    if (flag21)
+                    if (minLevelCells || maxLevelCells)
                     {
                         this.btEditPokes.Enabled = true;
                         this.toolTip.SetToolTip(this.btEditPokes, "Editar niveles seleccionados");
@@ -1591,22 +1470,18 @@ namespace PBSEditor.PBSPanels
 		{
 			// Skipped while Loading, so filling rows through SetPokeValues does not write back or
 			// raise OnChanged.
-			bool loading = this.Loading;
-			if (!loading)
+			if (!this.Loading)
 			{
-				bool flag = e.RowIndex >= 0;
-				if (flag)
+				if (e.RowIndex >= 0)
 				{
-					bool flag2 = e.ColumnIndex == this.colPokeLevelMin.Index || e.ColumnIndex == this.colPokeLevelMax.Index;
-					if (flag2)
+					if (e.ColumnIndex == this.colPokeLevelMin.Index || e.ColumnIndex == this.colPokeLevelMax.Index)
 					{
 						DataGridViewRow dataGridViewRow = this.regillaPokes.Rows[e.RowIndex];
 						DataGridViewCell dataGridViewCell = dataGridViewRow.Cells[e.ColumnIndex];
-						int num = 0;
+						int level = 0;
 						// An empty or non-integer level only turns the cell red. The slot keeps
 						// its previous level, and nothing is marked as edited.
-						bool flag3 = dataGridViewCell.Value == null || (dataGridViewCell.Value != null && !int.TryParse(dataGridViewCell.Value.ToString(), out num));
-						if (flag3)
+						if (dataGridViewCell.Value == null || (dataGridViewCell.Value != null && !int.TryParse(dataGridViewCell.Value.ToString(), out level)))
 						{
 							dataGridViewCell.Style.BackColor = Color.LightCoral;
 						}
@@ -1614,14 +1489,13 @@ namespace PBSEditor.PBSPanels
 						{
 							dataGridViewCell.Style.BackColor = this.regillaPokes.DefaultCellStyle.BackColor;
 							EncounterPokemon encounterPokemon = (EncounterPokemon)dataGridViewRow.Tag;
-							bool flag4 = e.ColumnIndex == this.colPokeLevelMin.Index;
-							if (flag4)
+							if (e.ColumnIndex == this.colPokeLevelMin.Index)
 							{
-								encounterPokemon.Level = num;
+								encounterPokemon.Level = level;
 							}
 							else
 							{
-								encounterPokemon.LevelHigh = num;
+								encounterPokemon.LevelHigh = level;
 							}
 							this.SetEdited();
 						}
@@ -1633,12 +1507,10 @@ namespace PBSEditor.PBSPanels
 		private void btVerPokeInfo_Click(object sender, EventArgs e)
 		{
 			// The name cell's text is used to find the species in the parent list.
-			bool flag = this.EncounterParent != null && this.regillaPokes.SelectedCells.Count == 1;
-			if (flag)
+			if (this.EncounterParent != null && this.regillaPokes.SelectedCells.Count == 1)
 			{
 				object value = this.regillaPokes.SelectedCells[0].OwningRow.Cells[this.colPokeName.Index].Value;
-				bool flag2 = value != null;
-				if (flag2)
+				if (value != null)
 				{
 					this.EncounterParent.FindPokemon(value.ToString());
 				}
@@ -1651,14 +1523,12 @@ namespace PBSEditor.PBSPanels
 
 		private void regillaPokes_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			bool flag = e.Button == MouseButtons.Middle && e.RowIndex >= 0;
-			if (flag)
+			if (e.Button == MouseButtons.Middle && e.RowIndex >= 0)
 			{
 				EncounterPokemon encounterPokemon = this.regillaPokes.Rows[e.RowIndex].Tag as EncounterPokemon;
 				// In view mode, a middle click opens the Pokémon panel on that species. In edit
 				// mode, it selects all cells that share the clicked species or level.
-				bool flag2 = this._modo == ModosManager.VER;
-				if (flag2)
+				if (this._modo == ModosManager.VER)
 				{
 					Pokemon pokemon = DataBase.GetPokemon(encounterPokemon.Key);
 					MainForm.Instancia.ShowPokemonPanel();
@@ -1667,14 +1537,12 @@ namespace PBSEditor.PBSPanels
 				else
 				{
 					this.regillaPokes.ClearSelection();
-					bool flag3 = e.ColumnIndex == this.colPokeIcon.Index || e.ColumnIndex == this.colPokeName.Index;
-					if (flag3)
+					if (e.ColumnIndex == this.colPokeIcon.Index || e.ColumnIndex == this.colPokeName.Index)
 					{
 						foreach (DataGridViewRow dataGridViewRow in this.regillaPokes.Rows)
 						{
-							EncounterPokemon encounterPokemon2 = dataGridViewRow.Tag as EncounterPokemon;
-							bool flag4 = encounterPokemon.Key == encounterPokemon2.Key;
-							if (flag4)
+							EncounterPokemon slot = dataGridViewRow.Tag as EncounterPokemon;
+							if (encounterPokemon.Key == slot.Key)
 							{
 								dataGridViewRow.Cells[this.colPokeName.Index].Selected = true;
 							}
@@ -1682,25 +1550,22 @@ namespace PBSEditor.PBSPanels
 					}
 					else
 					{
-						bool flag6 = e.ColumnIndex == this.colPokeLevelMin.Index || e.ColumnIndex == this.colPokeLevelMax.Index;
-						if (flag6)
+						if (e.ColumnIndex == this.colPokeLevelMin.Index || e.ColumnIndex == this.colPokeLevelMax.Index)
 						{
 							// Middle click on a level selects every min or max cell equal to the
 							// clicked value. Clicking a min of 5 also selects max cells that are
 							// 5.
-							int num = (e.ColumnIndex == this.colPokeLevelMin.Index) ? encounterPokemon.Level : encounterPokemon.LevelHigh;
-							foreach (DataGridViewRow dataGridViewRow2 in this.regillaPokes.Rows)
+							int level = (e.ColumnIndex == this.colPokeLevelMin.Index) ? encounterPokemon.Level : encounterPokemon.LevelHigh;
+							foreach (DataGridViewRow dataGridViewRow in this.regillaPokes.Rows)
 							{
-								EncounterPokemon encounterPokemon3 = dataGridViewRow2.Tag as EncounterPokemon;
-								bool flag7 = encounterPokemon3.Level == num;
-								if (flag7)
+								EncounterPokemon slot = dataGridViewRow.Tag as EncounterPokemon;
+								if (slot.Level == level)
 								{
-									dataGridViewRow2.Cells[this.colPokeLevelMin.Index].Selected = true;
+									dataGridViewRow.Cells[this.colPokeLevelMin.Index].Selected = true;
 								}
-								bool flag8 = encounterPokemon3.LevelHigh == num;
-								if (flag8)
+								if (slot.LevelHigh == level)
 								{
-									dataGridViewRow2.Cells[this.colPokeLevelMax.Index].Selected = true;
+									dataGridViewRow.Cells[this.colPokeLevelMax.Index].Selected = true;
 								}
 							}
 						}
@@ -1712,8 +1577,7 @@ namespace PBSEditor.PBSPanels
 		private void regillaPokes_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			// Middle double click opens the same editor as a normal double click.
-			bool flag = e.Button == MouseButtons.Middle;
-			if (flag)
+			if (e.Button == MouseButtons.Middle)
 			{
 				this.btEditPokes.PerformClick();
 			}
