@@ -153,7 +153,7 @@ namespace PBSEditor.PBSPanels
         {
             // ID uniqueness is only enforced outside EDITAR mode. In EDITAR the key may only match
             // the entry being edited.
-            if (DataBase.GetPokemon((int)tbID.Value) != null && this._modo != ModosManager.EDITAR)
+            if (DataBase.GetPokemon(tbID.Value) != null && this._modo != ModosManager.EDITAR)
             {
                 if (showErrors) MessageBox.Show(string.Format("Ya existe un Pokémon con el ID '{0}'.", tbID.Value), "Error");
                 return false;
@@ -227,7 +227,7 @@ namespace PBSEditor.PBSPanels
 
         public void UpdatePokemon(PBSEditor.PBSClases.Pokemon poke)
         {
-            poke.ID = (int)tbID.Value;
+            poke.ID = tbID.Value;
             // The key is overwritten unless it is an invariant key whose upper-case form equals
             // the box text. tbClave forces upper case, so an invariant key keeps its own casing
             // when only the case differs.
