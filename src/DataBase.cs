@@ -3573,8 +3573,8 @@ namespace PBSEditor
                                 tp.Form = int.Parse(vs[9]);
                             if (vs.Count > 10)
                             {
-                                string str2 = vs[10].ToLower();
-                                tp.Shiny = str2 == "shiny" || str2 == "true";
+                                string shiny = vs[10].ToLower();
+                                tp.Shiny = shiny == "shiny" || shiny == "true";
                             }
                             if (vs.Count > 11 && vs[11] != "")
                                 Enum.TryParse(vs[11], out tp.Nature);
