@@ -65,10 +65,10 @@ namespace PBSEditor.Controls
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // Only digits, Backspace (8) and Enter get through. A minus sign cannot be typed,
+            // Only digits, Backspace and Enter get through. A minus sign cannot be typed,
             // though Value can still be set negative in code.
             if (('0' <= e.KeyChar && e.KeyChar <= '9') ||
-                e.KeyChar == 8 || e.KeyChar == (char)Keys.Enter)
+                e.KeyChar == (char)Keys.Back || e.KeyChar == (char)Keys.Enter)
             {
                 base.OnKeyPress(e);
             }
