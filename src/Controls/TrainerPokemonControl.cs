@@ -417,9 +417,9 @@ namespace PBSEditor.Controls
 
         private void cbItem_OpeningPopup(PBSComboControl combo, OpenPopupEventArgs e)
         {
-            if (TPoke != null && DataBase.GetPokemon(TPoke.Key) != null)
+            Pokemon p = TPoke != null ? DataBase.GetPokemon(TPoke.Key) : null;
+            if (p != null)
             {
-                Pokemon p = DataBase.GetPokemon(TPoke.Key);
                 e.Text = "Objeto para " + p.Name;
             }
             else
@@ -506,9 +506,9 @@ namespace PBSEditor.Controls
 
         private void cbBall_OpeningPopup(PBSComboControl combo, OpenPopupEventArgs e)
         {
-            if (TPoke != null && DataBase.GetPokemon(TPoke.Key) != null)
+            Pokemon p = TPoke != null ? DataBase.GetPokemon(TPoke.Key) : null;
+            if (p != null)
             {
-                Pokemon p = DataBase.GetPokemon(TPoke.Key);
                 e.Text = "Poké Ball para " + p.Name;
             }
             else
