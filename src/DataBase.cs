@@ -158,53 +158,67 @@ namespace PBSEditor
             }
             #endregion
 
-            #region Cargar en contols las imagenes
-            // A key counts as failed only when none of its queued controls got a non-null image.
-            List<string> lkeyerrors = new List<string>();
-            foreach (var key in DicPendingImageToControls.Keys)
+            // The UI thread queues controls in AddPendingImageToControl, so the queue is read, emptied
+            // and closed (status 2) under its lock.
+            lock (DicPendingImageToControls)
             {
-                bool imgOk = false;
-                foreach (var pic in DicPendingImageToControls[key])
+                #region Cargar en contols las imagenes
+                // A key counts as failed only when none of its queued controls got a non-null image.
+                List<string> lkeyerrors = new List<string>();
+                foreach (var key in DicPendingImageToControls.Keys)
                 {
-                    if (pic.Dictionary.ContainsKey(pic.Key) && pic.Property != null)
+                    bool imgOk = false;
+                    foreach (var pic in DicPendingImageToControls[key])
                     {
-                        try
+                        if (pic.Dictionary.ContainsKey(pic.Key) && pic.Property != null)
                         {
-                            Image img = pic.Dictionary[pic.Key];
-                            pic.Property.SetValue(pic.Control, img, null);
-                            if (img != null)
-                                imgOk = true;
+                            try
+                            {
+                                Image img = pic.Dictionary[pic.Key];
+                                pic.Property.SetValue(pic.Control, img, null);
+                                if (img != null)
+                                    imgOk = true;
+                            }
+                            catch (Exception ex)
+                            {
+                                Errors.Add(new PBSerror_SomeException(ex));
+                            }
                         }
-                        catch (Exception ex)
+                    }
+                    if (!imgOk)
+                        lkeyerrors.Add(key);
+                }
+
+                // Failed keys get a 1x1 empty image, so their controls never keep a stale picture.
+                Image imgEmpty = GetEmptyImage();
+                foreach (string key in lkeyerrors)
+                {
+                    foreach (var pic in DicPendingImageToControls[key])
+                    {
+                        if (pic.Property != null)
                         {
-                            Errors.Add(new PBSerror_SomeException(ex));
+                            try
+                            {
+                                pic.Property.SetValue(pic.Control, imgEmpty, null);
+                            }
+                            catch (Exception ex)
+                            {
+                                Errors.Add(new PBSerror_SomeException(ex));
+                            }
                         }
                     }
                 }
-                if (!imgOk)
-                    lkeyerrors.Add(key);
+
+                // The queue is emptied because AddPendingImageToControl stops queueing once the status
+                // becomes 2.
+                DicPendingImageToControls.Clear();
+                #endregion
+
+                LoadingImages = false;
+                OnPBSLoading?.Invoke(new PBSLoadingEventArgs(PBSFileTypes.NONE, 100));
+                // The status is set to 2 last, after the final 100% event has been raised.
+                LoadDatabaseStatus = 2;
             }
-
-            // Failed keys get a 1x1 empty image, so their controls never keep a stale picture.
-            Image imgEmpty = GetEmptyImage();
-            foreach (string key in lkeyerrors)
-            {
-                foreach (var pic in DicPendingImageToControls[key])
-                {
-                    if (pic.Property != null)
-                        pic.Property.SetValue(pic.Control, imgEmpty, null);
-                }
-            }
-
-            // The queue is emptied because AddPendingImageToControl stops queueing once the status
-            // becomes 2.
-            DicPendingImageToControls.Clear();
-            #endregion
-
-            LoadingImages = false;
-            OnPBSLoading?.Invoke(new PBSLoadingEventArgs(PBSFileTypes.NONE, 100));
-            // The status is set to 2 last, after the final 100% event has been raised.
-            LoadDatabaseStatus = 2;
         }
         #endregion
 
@@ -733,15 +747,15 @@ namespace PBSEditor
                 LoadBattlerImages(tpoke);
 
             // GetImage chooses among the variants loaded by LoadBattlerImages using the trainer
-            // pokemon's data.
-            return DicPokeBattlerImages[tpoke.Key].GetImage(tpoke);
+            // pokemon's data. A species that is not in the database has none.
+            return DicPokeBattlerImages.ContainsKey(tpoke.Key) ? DicPokeBattlerImages[tpoke.Key].GetImage(tpoke) : null;
         }
         /// <summary>
         /// Carga las imagenes del pokemon en el diccionario de imagenes con los datos del entrenador
         /// </summary>
         public static void LoadBattlerImages(TrainerPokemon tpoke)
         {
-            if (tpoke != null)
+            if (tpoke != null && GetPokemon(tpoke.Key) != null)
             {
                 PokeBattlerImages imgs = null;
                 if (DicPokeBattlerImages.ContainsKey(tpoke.Key))
@@ -918,29 +932,33 @@ namespace PBSEditor
 
             PropertyInfo prop = control.GetType().GetProperty(propertyName);
             if (prop == null) return;
-            // Once loading has finished, nothing is queued, and the control receives an empty
-            // image at once.
-            if (LoadDatabaseStatus == 2)
+            // Once loading has finished, nothing is queued, and the control receives the image of
+            // the dictionary at once, or an empty one when it has none. The worker reads the queue
+            // under its lock.
+            lock (DicPendingImageToControls)
             {
-                if (prop != null)
-                    prop.SetValue(control, GetEmptyImage(), null);
-            }
-            else
-            {
-                if (!DicPendingImageToControls.ContainsKey(key))
-                    DicPendingImageToControls.Add(key, new List<PendingImageToControl>() { new PendingImageToControl(dic, key, control, prop) });
+                if (LoadDatabaseStatus == 2)
+                {
+                    if (prop != null)
+                        prop.SetValue(control, dic.ContainsKey(key) ? dic[key] : GetEmptyImage(), null);
+                }
                 else
                 {
-                    List<PendingImageToControl> l = DicPendingImageToControls[key];
-                    // A control is queued only once per key. The check compares references.
-                    int i;
-                    for (i = 0; i < l.Count; i++)
+                    if (!DicPendingImageToControls.ContainsKey(key))
+                        DicPendingImageToControls.Add(key, new List<PendingImageToControl>() { new PendingImageToControl(dic, key, control, prop) });
+                    else
                     {
-                        if (l[i].Control == control)
-                            break;
+                        List<PendingImageToControl> l = DicPendingImageToControls[key];
+                        // A control is queued only once per key. The check compares references.
+                        int i;
+                        for (i = 0; i < l.Count; i++)
+                        {
+                            if (l[i].Control == control)
+                                break;
+                        }
+                        if (i == l.Count)
+                            DicPendingImageToControls[key].Add(new PendingImageToControl(dic, key, control, prop));
                     }
-                    if (i == l.Count)
-                        DicPendingImageToControls[key].Add(new PendingImageToControl(dic, key, control, prop));
                 }
             }
         }
@@ -1148,10 +1166,9 @@ namespace PBSEditor
                 {
                     lines.AddRange(h.ToPBS());
                 }
-                // The edited flag is cleared before the write, so it stays cleared even if
-                // SaveFile returns false.
-                AbilitiesEdited = false;
-                return SaveFile(pbspath, lines);
+                // The edited flag is cleared only when the file was written.
+                AbilitiesEdited = !SaveFile(pbspath, lines);
+                return !AbilitiesEdited;
             }
             return false;
         }
@@ -1646,8 +1663,8 @@ namespace PBSEditor
                 {
                     lines.AddRange(mo.ToPBS());
                 }
-                MovesEdited = false;
-                return SaveFile(pbspath, lines);
+                MovesEdited = !SaveFile(pbspath, lines);
+                return !MovesEdited;
             }
             return false;
         }
@@ -1907,8 +1924,8 @@ namespace PBSEditor
                         i--;
                     }
                 }
-                ItemsEdited = false;
-                return SaveFile(pbspath, lines);
+                ItemsEdited = !SaveFile(pbspath, lines);
+                return !ItemsEdited;
             }
             return false;
         }
@@ -2227,8 +2244,8 @@ namespace PBSEditor
                 }
             }
 
-            MTsEdited = false;
-            return SaveFile(pbspath, lines);
+            MTsEdited = !SaveFile(pbspath, lines);
+            return !MTsEdited;
             #endregion
         }
         #endregion
@@ -2629,10 +2646,13 @@ namespace PBSEditor
                     Pokemon poke = Pokemon[i];
                     lines.AddRange(poke.ToPBS());
                 }
+                // The edited flags are cleared only when the file was written.
+                if (!SaveFile(pbspath, lines))
+                    return false;
                 PokemonEdited = false;
                 PokedexEdited = false;
 
-                return SaveFile(pbspath, lines);
+                return true;
             }
             return false;
         }
@@ -2836,8 +2856,8 @@ namespace PBSEditor
 
                 List<string> lines = Metadata.ToPBS();
 
-                MetadataEdited = false;
-                return SaveFile(pbspath, lines);
+                MetadataEdited = !SaveFile(pbspath, lines);
+                return !MetadataEdited;
             }
             return false;
         }
@@ -2958,8 +2978,8 @@ namespace PBSEditor
                     lines.AddRange(rm.ToPBS());
                 }
 
-                RegionsEdited = false;
-                return SaveFile(pbspath, lines);
+                RegionsEdited = !SaveFile(pbspath, lines);
+                return !RegionsEdited;
             }
             return false;
         }
@@ -3043,6 +3063,9 @@ namespace PBSEditor
                 s.AddRange(PBSEditor.Properties.Resources.EncounterTypes.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
             foreach (var line in s)
             {
+                // A blank line holds no method.
+                if (string.IsNullOrWhiteSpace(line))
+                    continue;
                 string[] vs = line.Split('[');
                 var vs2 = GetLineTokens(vs[0].Substring(0, vs[0].Length - 1));
 
@@ -3364,8 +3387,8 @@ namespace PBSEditor
                     lines.AddRange(e.ToPBS());
                 }
 
-                EncountersEdited = false;
-                return SaveFile(pbspath, lines);
+                EncountersEdited = !SaveFile(pbspath, lines);
+                return !EncountersEdited;
             }
 
             return false;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using PBSEditor.Dialogs;
 using PBSEditor.PBSPanels;
@@ -244,9 +245,13 @@ namespace PBSEditor
 
             List<string> guardados = new List<string>();
             List<string> errores = new List<string>();
+            // A file that another program holds can't be copied to PBSafe at its first save
+            // either: it is not saved, and is told as such.
             Action<string, bool, Func<bool>> guardar = (nombre, editado, save) =>
             {
-                if (save()) guardados.Add(nombre);
+                bool guardado;
+                try { guardado = save(); } catch (IOException) { guardado = false; }
+                if (guardado) guardados.Add(nombre);
                 else if (editado) errores.Add(nombre);
             };
             guardar("abilities.txt", DataBase.AbilitiesEdited, DataBase.SaveAbilities);
@@ -259,7 +264,8 @@ namespace PBSEditor
             guardar("townmap.txt", DataBase.RegionsEdited, DataBase.SaveRegions);
             guardar("encounters.txt", DataBase.EncountersEdited, DataBase.SaveEncounters);
             bool entrenadores = DataBase.TrainersEdited;
-            int resultado = DataBase.SaveTrainers();
+            int resultado;
+            try { resultado = DataBase.SaveTrainers(); } catch (IOException) { resultado = 3; }
             if (resultado != 0) errores.Add(resultado == 1 ? "trainertypes.txt" : resultado == 2 ? "trainers.txt" : "trainertypes.txt, trainers.txt");
             else if (entrenadores) guardados.Add("trainertypes.txt, trainers.txt");
 

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using PBSEditor;
 using PBSEditor.PBSClases;
 using Xunit;
@@ -116,6 +118,34 @@ namespace PBSEditor.Tests
             var species = DataBase.Errors.OfType<PBSError_Encounters_PokemonKey>().Single();
             Assert.Equal("MISSINGNO,5,5", species.Line);
             Assert.Empty(species.Sugestions);
+        }
+
+        [Fact]
+        public void AControlThatAsksForItsImageOnceLoadedGetsIt()
+        {
+            using (var box = new PictureBox())
+            {
+                DataBase.AddPendingImageToControl(DataBase.DicTypeImages, "FIRE", box, "Image");
+                Assert.Same(DataBase.GetTypeImage(DataBase.GetPBSType("FIRE")), box.Image);
+            }
+        }
+
+        [Fact]
+        public void ABlankLineInTheProjectsEncounterMethodsIsPassedOver()
+        {
+            string file = Path.Combine(sample.Folder, "PBSEditor", "EncounterTypes.txt");
+            File.WriteAllLines(file, new[] { "Land,25,1,[20,20,10,10,10,10,5,5,4,4,1,1]", "", "Swamp,10,1,[50,50]" });
+            try
+            {
+                typeof(DataBase).GetMethod("LoadEncounterTypes", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            var swamp = DataBase.GetEncounterType("Swamp");
+            DataBase.RemoveEncounterType(swamp);
+            Assert.Equal(new[] { 50, 50 }, swamp.Chances);
         }
 
         [Fact]

@@ -208,6 +208,47 @@ namespace PBSEditor.Tests
             Assert.Equal(new[] { "BLAZE", "WATER", "EMBER", "POTION" }, new PBSBase[] { DataBase.GetAbility("BLAZE"), DataBase.GetPBSType("WATER"), DataBase.GetMove("EMBER"), DataBase.GetItem("POTION") }.Select(e => e.Key));
         }
 
+        /// <summary>
+        /// Files that another program holds, even at their first save, are told as not saved and
+        /// stay to save.
+        /// </summary>
+        [Fact]
+        public void AFileHeldByAnotherProgramIsNotSavedAndStaysToSave()
+        {
+            var files = new (string file, string flag)[] { ("abilities", "AbilitiesEdited"), ("types", null), ("moves", "MovesEdited"),
+                ("items", "ItemsEdited"), ("tm", "MTsEdited"), ("pokemon", "PokemonEdited"), ("metadata", "MetadataEdited"),
+                ("townmap", "RegionsEdited"), ("encounters", "EncountersEdited"), ("trainertypes", "TrainersEdited") };
+            Directory.CreateDirectory(Path.Combine(sample.Folder, "PBSafe"));
+            foreach (var f in files)
+            {
+                string safe = Path.Combine(sample.Folder, "PBSafe", f.file + ".txt");
+                if (f.file.EndsWith("types"))
+                    File.Delete(safe);
+                else if (!File.Exists(safe))
+                    File.Copy(sample.PBS(f.file), safe);
+            }
+            var told = new List<string>();
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    var held = files.Select(f =>
+                    {
+                        if (f.flag != null)
+                            typeof(DataBase).GetField(f.flag).SetValue(null, true);
+                        return new FileStream(sample.PBS(f.file), FileMode.Open, FileAccess.Read, FileShare.None);
+                    }).ToList();
+                    UI.Answer(DialogResult.OK, told.Add);
+                    main.Save();
+                    held.ForEach(h => h.Dispose());
+                    UI.Answer(DialogResult.OK, told.Add);
+                    main.Save();
+                }
+            });
+            string names = "abilities.txt, types.txt, moves.txt, items.txt, tm.txt, pokemon.txt, metadata.txt, townmap.txt, encounters.txt, trainertypes.txt, trainers.txt.";
+            Assert.Equal(new[] { "No había cambios que guardar." + Environment.NewLine + "No se pudo guardar: " + names, "Guardado: " + names }, told);
+        }
+
         [Fact]
         public void SettingsAreSavedToTheProjectAndReadBack()
         {
