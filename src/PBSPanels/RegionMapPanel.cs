@@ -204,7 +204,7 @@ namespace PBSEditor.PBSPanels
             // El último paso, cargar correctamente la primera región
             _loading = false;
             if (DataBase.Regions.Count > 0)
-                LoadRegion(DataBase.Regions[0]);
+                LoadRegion(Regions[0]);
 
             // Resetear las variables de estado
             Modo = ModosManager.VER;
@@ -253,15 +253,16 @@ namespace PBSEditor.PBSPanels
         }
 
         /// <summary>
-        /// Replaces the whole stored list with the panel's list, keeping its order. MainForm.Save
-        /// calls it before writing, whichever section saves.
+        /// Replaces the whole stored list with copies of the panel's list, keeping its order, so
+        /// later edits stay the panel's until saved. MainForm.Save calls it before writing,
+        /// whichever section saves.
         /// </summary>
         public void UpdateDatabase()
         {
             DataBase.Regions.Clear();
             foreach (RegionMap region in Regions)
             {
-                DataBase.AddRegion(region);
+                DataBase.AddRegion(new RegionMap(region));
             }
         }
 
@@ -526,7 +527,8 @@ namespace PBSEditor.PBSPanels
             else
             {
                 ModoPuntos = ModosManager.VER;
-                Modo = ModosManager.VER;
+                // Pending region changes keep the section in EDITAR, with save and cancel.
+                Modo = IsEditing ? ModosManager.EDITAR : ModosManager.VER;
                 if (SelectedPoint != null)
                     LoadPointInfo(SelectedPoint);
                 else

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -212,6 +213,48 @@ namespace PBSEditor.Tests
             Assert.Equal("Termina antes la edición de la sección Mapa de región.", refused);
             Assert.Contains("townmap.txt", saved);
             Assert.Equal("Ruta Cruzada", ParseRegion(File.ReadAllLines(sample.PBS("townmap")), 63).Points.Single().Name);
+        }
+
+        /// <summary>
+        /// The region shown when the section opens is the section's own copy, a new point begun
+        /// and cancelled leaves the region's edit to save, and a cancel after a save goes back to
+        /// what was saved.
+        /// </summary>
+        [Fact]
+        public void TheFirstRegionShownIsEditedAsTheSectionsOwnAndACancelGoesBackToTheSave()
+        {
+            string kanto = DataBase.Regions[0].Name, storedAfterCancel = null;
+            bool toSave = false;
+            UI.Run(() =>
+            {
+                using (var main = UI.ShowMain())
+                {
+                    main.ShowRegionsPanel();
+                    var panel = main.RegionsPanel;
+                    Action<string> rename = name =>
+                    {
+                        UI.OnNext<EditorRegionMapForm>(f => { UI.Type(f, "tbNombre", name); UI.Click(f, "buttonGuardar"); });
+                        UI.Click(panel, "btEditRegion");
+                    };
+                    rename(kanto + " Norte");
+                    UI.Click(panel, "btNewPoint");
+                    UI.Click(panel, "btDeletePoint");
+                    toSave = UI.Find<Button>(panel, "btSave").Enabled;
+                    UI.Answer(DialogResult.OK);
+                    UI.Click(panel, "btSave");
+
+                    rename(kanto + " Sur");
+                    UI.Answer(DialogResult.Yes);
+                    UI.Click(panel, "btCancel");
+                    storedAfterCancel = DataBase.Regions[0].Name;
+                    rename(kanto);
+                    UI.Answer(DialogResult.OK);
+                    UI.Click(panel, "btSave");
+                }
+            });
+            Assert.True(toSave);
+            Assert.Equal(kanto + " Norte", storedAfterCancel);
+            sample.AssertHoldsSample("townmap");
         }
 
         [Fact]
