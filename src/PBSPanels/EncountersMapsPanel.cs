@@ -1531,8 +1531,12 @@ namespace PBSEditor.PBSPanels
 				if (this._modo == ModosManager.VER)
 				{
 					Pokemon pokemon = DataBase.GetPokemon(encounterPokemon.Key);
-					MainForm.Instancia.ShowPokemonPanel();
-					MainForm.Instancia.PokemonPanel.FindPokemon(pokemon.Name);
+					// An empty slot, or a species that is not in the database, has no entry to show.
+					if (pokemon != null)
+					{
+						MainForm.Instancia.ShowPokemonPanel();
+						MainForm.Instancia.PokemonPanel.FindPokemon(pokemon.Name);
+					}
 				}
 				else
 				{

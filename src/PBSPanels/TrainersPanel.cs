@@ -176,6 +176,11 @@ namespace PBSEditor.PBSPanels
 
                         SetEdited(true);
                     }
+                    else
+                    {
+                        // The dialog sets the type as soon as it is picked; a cancel takes it back.
+                        old.TrainerType = oldType;
+                    }
                 }
             }
         }

@@ -246,6 +246,7 @@ namespace PBSEditor.Tests
             var lucas = AddOwnTrainer(AddOwnType("RUINMANIAC").Key, "Lucas");
             lucas.Pokemon[0].Key = "KABUTO";
             var opened = new List<string>();
+            Exception shiny = null;
             UI.Run(() =>
             {
                 using (var main = UI.ShowMain())
@@ -260,12 +261,19 @@ namespace PBSEditor.Tests
                             UI.OnNext<PBSListPopup>(p => { opened.Add(combo); UI.Click(p, "buttonX"); });
                             UI.Click(UI.Find<PBSComboControl>(f, combo), "btDropDown");
                         }
+                        try
+                        {
+                            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                                .Invoke(UI.Find<Panel>(f, "panelNoShinyIcon"), new object[] { EventArgs.Empty });
+                        }
+                        catch (TargetInvocationException e) { shiny = e.InnerException; }
                         UI.Click(f, "buttonCancelar");
                     });
                     UI.Click(main.TrainersPanel, "btEdit");
                 }
             });
             Assert.Equal(new[] { "cbAbility", "cbMove1", "cbItem", "cbBall" }, opened);
+            Assert.Null(shiny);
         }
 
         [Fact]
@@ -379,6 +387,7 @@ namespace PBSEditor.Tests
             var before = AddOwnType("BEFORE");
             AddOwnType("AFTER");
             var moved = AddOwnTrainer("BEFORE", "Mudada");
+            string typeAfterCancel = null;
             UI.Run(() =>
             {
                 using (var main = UI.ShowMain())
@@ -386,6 +395,9 @@ namespace PBSEditor.Tests
                     UI.Click(main, "btEntrenadores");
                     UI.Click(main.TrainersPanel, "btTabTrainers");
                     SelectRow(main.TrainersPanel.TrainersPanel, t => t == moved);
+                    UI.OnNext<EditorTrainerForm>(f => { Choose(f, "cbTrainerType", "AFTER"); UI.Click(f, "buttonCancelar"); });
+                    UI.Click(main.TrainersPanel, "btEdit");
+                    typeAfterCancel = moved.TrainerType;
                     UI.OnNext<EditorTrainerForm>(f => { Choose(f, "cbTrainerType", "AFTER"); UI.Click(f, "buttonGuardar"); });
                     UI.Click(main.TrainersPanel, "btEdit");
 
@@ -396,6 +408,7 @@ namespace PBSEditor.Tests
                     Save(main);
                 }
             });
+            Assert.Equal("BEFORE", typeAfterCancel);
             AssertSavedTrainer("AFTER", "Mudada,0", "1", "RATTATA,3");
         }
     }
