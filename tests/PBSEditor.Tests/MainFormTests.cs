@@ -222,7 +222,8 @@ namespace PBSEditor.Tests
             foreach (var f in files)
             {
                 string safe = Path.Combine(sample.Folder, "PBSafe", f.file + ".txt");
-                if (f.file.EndsWith("types"))
+                // types.txt and trainertypes.txt are saved for the first time: their copy to PBSafe fails too.
+                if (f.file == "types" || f.file == "trainertypes")
                     File.Delete(safe);
                 else if (!File.Exists(safe))
                     File.Copy(sample.PBS(f.file), safe);
